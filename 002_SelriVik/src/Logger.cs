@@ -36,6 +36,28 @@ namespace SelriVik
         public static uint LogDay { get; set; }
 
         /// <summary>
+        /// Named forms of the levels callers pass: 1 command failed, 2 exception, 3 not connected
+        /// or bad input, 4 event or information (see LogLevel and LOG_LEVEL).
+        /// </summary>
+        public const uint LOG_TYPE_RESULT = 1;
+        public const uint LOG_TYPE_ERROR = 3;
+
+        public static class LogType
+        {
+            public const uint Error = 1;
+            public const uint Warning = 3;
+            public const uint Information = 4;
+            public const uint Memo = 4;
+        }
+
+        public enum Level
+        {
+            ERROR = 3,
+            WARN = 3,
+            INFO = 4,
+        }
+
+        /// <summary>
         /// Logs go under "Log" in the working directory at start-up, only level 0 entries pass the
         /// filter, and files older than 30 days are pruned.
         /// </summary>
@@ -130,6 +152,14 @@ namespace SelriVik
                 // Failures are only traced; the caller is never told the entry was lost.
                 Trace.WriteLine(ex.Message, "Logger.WriteLog");
             }
+        }
+
+        /// <summary>
+        /// Status records the user switched on; level 0 always passes the filter.
+        /// </summary>
+        public static void WriteLog(string summary, string content)
+        {
+            WriteLog(summary, content, 0);
         }
 
         /// <summary>

@@ -831,6 +831,7 @@ namespace SelriVik
                     axisData.VersionCommunicationDay = VersionCommunicationDay;
                     axisData.InputCount = InputCount;
                     axisData.OutputCount = OutputCount;
+                    axisData.ProductInfo = ProductInfo;
                     axisData.UseRuntimeMessage = UseRuntimeMessage;
 
                     // Each axis starts with the device's network ID.
