@@ -1,18 +1,13 @@
 namespace TelroLor
 {
-    using EMotionLib;
-    using EMotionLib.Common;
-    using EMotionLib.Enums;
     using System;
     using System.Diagnostics;
     using System.Drawing;
     using System.Runtime.Versioning;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using static SelriVik.ConstVariable;
     using TelroLor;
     using SelriVik;
-    using EMotionLib.Controllers;
     using EMotionControlCS;
     using EMotionProjectWizard;
     using System.IO.Ports;

@@ -12,9 +12,7 @@ using SelriVik;
 using EMotionProjectWizard;
 using System.Drawing.Text;
 
-using Formats;
 using Microsoft.Win32;
-using EMotionOperation;
 
 namespace TelroLor
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Linq;
 using TelroLor.Properties;
-using EMotionControl;
-using EMotionControl.Beckhoff;
 namespace TelroLor
 {
     public partial class FormMonitoring : Form

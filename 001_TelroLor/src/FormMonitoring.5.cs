@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using SelriVik;
-using SelriVik.Can;
-using MotionParameter;
-using UniDriveManager.UserCommon;
-using UniDriveManager.UserComponent;
 using System.Management;
 using EMotionProjectWizard;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using SelriVik;
 using EMotionControlCS;
-using EMotionProjectWizard.PluginInterface;
 
 namespace TelroLor
 {
@@ -488,7 +487,7 @@ namespace TelroLor
 		{
 			// If the link is not in the normal connected state, the buffer is neither shifted nor
 			// filled, so the chart keeps its last samples.
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				// The command, actual and difference buffers of axis 0 are all sized by this one
 				// position graph. A change to its YIntervalCount changes the length that all three
@@ -537,7 +536,7 @@ namespace TelroLor
 		/// </summary>
 		private void timerUpdateGraphAxis0ActPos_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis0Pos.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{
@@ -566,7 +565,7 @@ namespace TelroLor
 		#region Axis 0 Position
 		private void timerUpdateGraphAxis0DiffPos_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis0Pos.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{
@@ -597,7 +596,7 @@ namespace TelroLor
 		#region Axis 0 Rpm
 		private void timerUpdateGraphAxis0CmdRpm_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis0Rpm.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{
@@ -629,7 +628,7 @@ namespace TelroLor
 		#region Axis 0 Rpm
 		private void timerUpdateGraphAxis0ActRpm_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis0Rpm.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{
@@ -662,7 +661,7 @@ namespace TelroLor
 		/// </summary>
 		private void timerUpdateGraphAxis0Current_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis0Current.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{
@@ -699,7 +698,7 @@ namespace TelroLor
 		{
 			// The AxisCount check keeps the index Y inside AxisData. When the drive reports a
 			// single axis, the axis 1 buffers stay unchanged on every tick.
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				// IntDataY needs YIntervalCount+1 entries of graphMonitoringRealtimeAxis1Pos,
 				// shared with the axis 1 actual position buffer.
@@ -732,7 +731,7 @@ namespace TelroLor
 		#region Axis 1 Position
 		private void timerUpdateGraphAxis1ActPos_Tick(object sender, System.EventArgs e)
 		{
-			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED_NORMAL && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y) // 정상적으로 통신 연결이 되어 있는 경우에
+			if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y) // 정상적으로 통신 연결이 되어 있는 경우에
 			{
 				for(int tempIndex = 0, pointCount = graphMonitoringRealtimeAxis1Pos.YIntervalCount ; tempIndex < pointCount ; tempIndex++)
 				{

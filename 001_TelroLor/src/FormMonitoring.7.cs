@@ -20,7 +20,7 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1DiffPos_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Pos.YIntervalCount; nIdx++)
@@ -60,7 +60,7 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1CmdRpm_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Rpm.YIntervalCount; nIdx++)
@@ -94,7 +94,7 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1ActRpm_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Rpm.YIntervalCount; nIdx++)
@@ -127,7 +127,7 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1Current_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Current.YIntervalCount; nIdx++)
@@ -418,7 +418,7 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateTrackingGraph_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
             {
                 int nAxis0 = cboBxMonitoringTrackingXAxisNo.SelectedIndex;
                 int nAxis1 = cboBxMonitoringTrackingYAxisNo.SelectedIndex;
@@ -446,7 +446,7 @@ namespace TelroLor
         /// </summary>
         private void bnStartTrackingGraph_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 StartTrackingGraph();
             else
             {
@@ -457,7 +457,7 @@ namespace TelroLor
 
         private void bnStopTrackingGraph_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 StopTrackingGraph();
             else
             {
@@ -682,7 +682,7 @@ namespace TelroLor
             int data = 0;
             int nValue = 0;        
 
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.DEVICE_NET_CONNECT_OK)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMonitoring.bnStartMonitoringMotion_Click", "Not connected to drive", 3);

@@ -34,13 +34,13 @@ namespace TelroLor {
             this.lbMonitoringTrackingValueY.Text = "Y Value";
             this.lbMonitoringTrackingValueY.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            this.tabPagelraTra.Controls.Add(this.splitContainerMonitoringMotion);
-            this.tabPagelraTra.Location = new System.Drawing.Point(4, 24);
-            this.tabPagelraTra.Name = "tabPagelraTra";
-            this.tabPagelraTra.Size = new System.Drawing.Size(792, 405);
-            this.tabPagelraTra.TabIndex = 2;
-            this.tabPagelraTra.Text = "Motion";
-            this.tabPagelraTra.UseVisualStyleBackColor = true;
+            this.tabPageMotion.Controls.Add(this.splitContainerMonitoringMotion);
+            this.tabPageMotion.Location = new System.Drawing.Point(4, 24);
+            this.tabPageMotion.Name = "tabPageMotion";
+            this.tabPageMotion.Size = new System.Drawing.Size(792, 405);
+            this.tabPageMotion.TabIndex = 2;
+            this.tabPageMotion.Text = "Motion";
+            this.tabPageMotion.UseVisualStyleBackColor = true;
 
             this.splitContainerMonitoringMotion.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.splitContainerMonitoringMotion.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -10,7 +10,6 @@ namespace TelroLor
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
     using EMotionControlCS;
-    using Parameter = SelriVik.Parameter;
 
     public partial class FormMonitoring : Form
     {

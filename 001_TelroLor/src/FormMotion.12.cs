@@ -58,7 +58,7 @@ namespace TelroLor
 
             int homePosition = 0;
             
-            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Opened)
+            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMotion.bnMotionHomingAxis1Start_Click", "Not connected to device", Logger.LOG_TYPE_ERROR);
@@ -90,7 +90,7 @@ namespace TelroLor
                 // generic start failure.
                 switch (result)
                 {
-                    case SelriVik.UNI3Error.NO_ERR:
+                    case SelriVik.UniError.NO_ERR:
                         break;
                     case 133:
                         MessageBox.Show("The step count is full or empty(Axis " + axis.ToString() + ")", "Homing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -127,7 +127,7 @@ namespace TelroLor
             bool isGoingHome = false;
             int axis = 1;
 
-            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Opened)
+            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to drive.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMotion.bnMotionHomingAxis1Stop_Click", "Not connected to drive", Logger.LOG_TYPE_ERROR);
@@ -218,7 +218,7 @@ namespace TelroLor
 
                 switch (e.ColumnIndex)
                 {
-                    case (int)HomingColumn.Velocity:
+                    case (int)GridColumnIndexHoming.Velocity:
                         if (isParsingSucceed)
                         {
                             step.velocity = temp;
@@ -229,7 +229,7 @@ namespace TelroLor
                             MessageBox.Show("The velocity value(" + value + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
-                    case (int)HomingColumn.Acceleration:
+                    case (int)GridColumnIndexHoming.Accel:
                         if (isParsingSucceed)
                         {
                             step.accel = temp;
@@ -240,7 +240,7 @@ namespace TelroLor
                             MessageBox.Show("The acceleration value(" + value + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
-                    case (int)HomingColumn.Deceleration:
+                    case (int)GridColumnIndexHoming.Decel:
                         if (isParsingSucceed)
                         {
                             step.decel = temp;
@@ -251,7 +251,7 @@ namespace TelroLor
                             MessageBox.Show("The deceleration value(" + value + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
-                    case (int)HomingColumn.JerkAcc:
+                    case (int)GridColumnIndexHoming.JerkAcc:
                         if (isParsingSucceed)
                         {
                             step.jerkAcc = temp;
@@ -262,7 +262,7 @@ namespace TelroLor
                             MessageBox.Show("The jerk acceleration value(" + value + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
-                    case (int)HomingColumn.JerkDec:
+                    case (int)GridColumnIndexHoming.JerkDec:
                         if (isParsingSucceed)
                         {
                             step.jerkDec = temp;
@@ -273,7 +273,7 @@ namespace TelroLor
                             MessageBox.Show("The jerk deceleration value(" + value + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         break;
-                    case (int)HomingColumn.Direction:
+                    case (int)GridColumnIndexHoming.Direction:
                         comboCell = this.gridMotionHomingAxis1.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         step.direction = comboCell.Items.IndexOf(comboCell.Value);
                         // The grid's first direction item (Plus) is stored as 1 and any other
@@ -287,7 +287,7 @@ namespace TelroLor
 
                         _homingAxisList[axis].steps[rowIndex] = step;
                         break;
-                    case (int)HomingColumn.Point:
+                    case (int)GridColumnIndexHoming.InputPointNo:
                         comboCell = this.gridMotionHomingAxis1.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         // Point and pre-check are stored as the raw item index, or -1 if the value
                         // is not in Items.
@@ -295,7 +295,7 @@ namespace TelroLor
 
                         _homingAxisList[axis].steps[rowIndex] = step;
                         break;
-                    case (int)HomingColumn.Edge:
+                    case (int)GridColumnIndexHoming.Edge:
                         comboCell = this.gridMotionHomingAxis1.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         step.edge = comboCell.Items.IndexOf(comboCell.Value);
                         
@@ -307,13 +307,13 @@ namespace TelroLor
 
                         _homingAxisList[axis].steps[rowIndex] = step;
                         break;
-                    case (int)HomingColumn.PreCheck:
+                    case (int)GridColumnIndexHoming.Precheck:
                         comboCell = this.gridMotionHomingAxis1.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         step.preCheck = comboCell.Items.IndexOf(comboCell.Value);
 
                         _homingAxisList[axis].steps[rowIndex] = step;
                         break;
-                    case (int)HomingColumn.Delay:
+                    case (int)GridColumnIndexHoming.Delay:
                         if (isParsingSucceed)
                         {
                             step.delay = temp;
@@ -409,7 +409,7 @@ namespace TelroLor
             int delay = 0;
             DataGridViewComboBoxCell comboCell = null;
 
-            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Opened)
+            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to drive.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMotion.bnMotionRepeatAxis0GetAll_Click", "Not connected to drive", Logger.LOG_TYPE_ERROR);
@@ -486,7 +486,7 @@ namespace TelroLor
             int cycleCnt = 0;
             int count = _repeatAxisList[axis].repeatList[0].count;
 
-            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Opened)
+            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMotion.bnMotionRepeatAxis0Start_Click", "Not connected to device", Logger.LOG_TYPE_ERROR);
@@ -520,7 +520,7 @@ namespace TelroLor
 
                     switch (result)
                     {
-                        case SelriVik.UNI3Error.NO_ERR:
+                        case SelriVik.UniError.NO_ERR:
                             break;
                         case 147:
                             MessageBox.Show("The drive is not ready(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -759,7 +759,7 @@ namespace TelroLor
             bool isRepeatBusy = false;
             int cycleCnt = 0; 
 
-            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Opened)
+            if (this.UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Logger.WriteLog("FormMotion.bnMotionRepeatAxis0Start_Click", "Not connected to device", Logger.LOG_TYPE_ERROR);

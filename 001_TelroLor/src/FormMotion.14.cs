@@ -24,7 +24,7 @@ namespace TelroLor
 
             int _axis = 1; // Only Axis 1
 
-            if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.CON_OK)
+            if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
             {
                 // Communication version 2.12 or later keeps the repeat state on the device and is
                 // queried here. Anything older is driven from this form by a local thread. For
@@ -33,7 +33,7 @@ namespace TelroLor
                     (UniCommunicator.VersionCommunicationMajor == 2 && UniCommunicator.VersionCommunicationMinor >= 12))
                 {
                     _ret = UniCommunicator.GetRepeatStatus(_axis, ref _enable, ref _cnt);
-                    if (_ret != EMotionErrorCode.SUCCESS)
+                    if (_ret != UniError.NO_ERR)
                     {
                         MessageBox.Show("Failed to get repeat status", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Failed to get repeat status", LOG_LEVEL.CRITICAL);
@@ -42,7 +42,7 @@ namespace TelroLor
 
                     if (_enable == true)
                     {
-                        if (StopRepeat(_axis) != EMotionErrorCode.SUCCESS)
+                        if (StopRepeat(_axis) != UniError.NO_ERR)
                         {
                             MessageBox.Show("Failed to stop repeat(Axis " + _axis + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Stop_Click", "Failed to stop repeat(Axis " + _axis + ")", LOG_LEVEL.ERROR);
@@ -113,7 +113,7 @@ namespace TelroLor
             {
                 if (e.ColumnIndex == 12)
                 {
-                    if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.CON_OK)
+                    if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
                     {
                         try
                         {
@@ -166,7 +166,7 @@ namespace TelroLor
 
                             // A failed write is only logged; no message is shown.
                             if (UniCommunicator.SetRepeatPosition(_axis, _row, isEnable, isMovingAbsoluteType, isInPosition,
-                                                        profileType, position, velocity, accel, decel, jerkAcc, jerkDec, delay) != EMotionErrorCode.SUCCESS)
+                                                        profileType, position, velocity, accel, decel, jerkAcc, jerkDec, delay) != UniError.NO_ERR)
                             {
                                 Logger.WriteLog("FormMotion.SetRepeatPosition",
                                     "Failed to set repeat position " + _row + "to axis " + _axis
@@ -191,7 +191,7 @@ namespace TelroLor
                 }
                 else if (e.ColumnIndex == 13)
                 {
-                    if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.CON_OK)
+                    if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
                     {
                         bool isEnable = false;
                         bool isMovingAbsoluteType = false;
@@ -358,7 +358,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart _threadAction = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(_threadAction);
-                _threadCommitEndEditToGrid.Start((int)DataGridNumber.GridMotionRepeatAxis1);
+                _threadCommitEndEditToGrid.Start((int)GridNo.Repeat);
             }
         }
 
@@ -378,7 +378,7 @@ namespace TelroLor
             bool useOffset;
             bool deltaPos;
 
-            if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.CON_OK)
+            if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
             {
                 if (radioButtonAxis0.Checked == true)
                 {
@@ -457,7 +457,7 @@ namespace TelroLor
                 // get the same number. HomingMethodNumber is whatever the last combo selection
                 // set.
                 if (UniCommunicator.StartHomingMethodEx(axis, HomingMethodNumber, switchVelocity, switchAccel, switchAccel,
-                                                        homingVelocity, homingAccel, homingAccel, offsetPos, useOffset, deltaPos) != EMotionErrorCode.SUCCESS)
+                                                        homingVelocity, homingAccel, homingAccel, offsetPos, useOffset, deltaPos) != UniError.NO_ERR)
                 {
                     MessageBox.Show("Failed to get homing status", "Homing Method", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     Logger.WriteLog("FormMotion.bnMotionHomingAxis0Start_Click", "Failed to get homing status", LOG_LEVEL.CRITICAL);

@@ -319,31 +319,31 @@ namespace TelroLor
 
                 // The drive is only called when connected. Otherwise the user gets a warning and
                 // no row values are read.
-                if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.CONNECTED)
+                if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 {
                     switch (e.ColumnIndex)
                     {
-                        case (int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TOUCH_PROBE_ACTION_START:
+                        case (int)GridColumnIndexTouchProbeStatus.Start:
                             try
                             {
                                 // An empty cell makes Value null, so ToString throws. The inner
                                 // catch then reports that as an error instead of the parse-failure
                                 // message. The return here leaves the whole handler, not just the
                                 // switch.
-                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_AXIS_NUMBER].Value.ToString(), out iAxis))
+                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.AxisNo].Value.ToString(), out iAxis))
                                 {
                                     MessageBox.Show("Invalid touch probe number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus", "Invalid touch probe number", (int)Logger.Level.ERROR);
                                     return;
                                 }
 
-                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TOUCH_PROBE_NUMBER].Value.ToString(), out iTouchProbeNumber))
+                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.TouchProbeNo].Value.ToString(), out iTouchProbeNumber))
                                 {
                                     MessageBox.Show("Invalid touch probe number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus", "Invalid touch probe number", (int)Logger.Level.ERROR);
                                     return;
                                 }
-                                strTriggerProperty = this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TRIGGER_CONFIGURATION].Value.ToString();
+                                strTriggerProperty = this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.InputNo].Value.ToString();
                                 // These strings must match the trigger configuration cell's text
                                 // exactly. The four inputs map to their pin numbers 0 to 3, and
                                 // "Motor Index (Z phase)" maps to 0xFF. If the combo item texts
@@ -373,13 +373,13 @@ namespace TelroLor
                                 // selected item in this combo cell's list, not its text.
                                 // Reordering or inserting items changes the number sent for the
                                 // same visible choice. A value not found among the items gives -1.
-                                iTriggerProperty = (this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TRIGGER_PROPERTY] as DataGridViewComboBoxCell).Items.IndexOf(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TRIGGER_PROPERTY].Value);
+                                iTriggerProperty = (this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.InputLevel] as DataGridViewComboBoxCell).Items.IndexOf(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.InputLevel].Value);
 
                                 iResult = ((UniDevice)UniCommunicator).StartTouchProbe(iAxis, iTouchProbeNumber, iTriggerConfiguration, iTriggerProperty);
 
                                 // A non-success result from the drive is only logged. The user
                                 // sees no message, unlike the parse and exception paths.
-                                if (iResult != (uint)mmcpRESULT_CODE.MMC_SUCCESS)
+                                if (iResult != (uint)UniError.NO_ERR)
                                 {
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick",
                                                 "Failed to start touch probe(Axis " + iAxis.ToString() + ", Touch Probe: " + iTouchProbeNumber + ")", (int)Logger.Level.INFO);
@@ -391,17 +391,17 @@ namespace TelroLor
                                 Logger.WriteLog("FormMotion.gridMotionAction_CellContentClick", err.Message, (int)Logger.Level.ERROR);
                             }
                             break;
-                        case (int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TOUCH_PROBE_ACTION_STOP:
+                        case (int)GridColumnIndexTouchProbeStatus.Stop:
                             try
                             {
-                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_AXIS_NUMBER].Value.ToString(), out iAxis))
+                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.AxisNo].Value.ToString(), out iAxis))
                                 {
                                     MessageBox.Show("Invalid touch probe number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick", "Invalid touch probe number", (int)Logger.Level.ERROR);
                                     return;
                                 }
 
-                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)DGV_DRIVE_TOUCH_PROBE_COLUMN_INDEX.COLUMN_TOUCH_PROBE_NUMBER].Value.ToString(), out iTouchProbeNumber))
+                                if (!int.TryParse(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.TouchProbeNo].Value.ToString(), out iTouchProbeNumber))
                                 {
                                     MessageBox.Show("Invalid touch probe number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick", "Invalid touch probe number", (int)Logger.Level.ERROR);
@@ -411,7 +411,7 @@ namespace TelroLor
                                 // columns are not read, so they may be empty on a stop click.
                                 iResult = ((UniDevice)UniCommunicator).StopTouchProbe(iAxis, iTouchProbeNumber);
 
-                                if (iResult != (uint)mmcpRESULT_CODE.MMC_SUCCESS)
+                                if (iResult != (uint)UniError.NO_ERR)
                                 {
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick",
                                                 "Failed to stop touch probe(Axis " + iAxis.ToString() + ", Touch Probe: " + iTouchProbeNumber + ")", (int)Logger.Level.INFO);
@@ -453,7 +453,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart pts = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(pts);
-                _threadCommitEndEditToGrid.Start((int)DATA_GRID_UPDATE_TYPE.UPDATE_MOTION_TOUCH_PROBE);
+                _threadCommitEndEditToGrid.Start((int)GridNo.TouchProbeOperation);
             }
         }
         #endregion
@@ -467,7 +467,7 @@ namespace TelroLor
         /// </summary>
         private void bnTabMotionStatus_Click(object sender, EventArgs e)
         {
-            tabMotionMonitor.SelectedIndex = TAB_MOTION_MONITOR_STATUS;
+            tabMotionMonitor.SelectedIndex = (int)TapPageIndexMonitor.MotionStatus;
 
             UniCommunicator.FlagMotionMonitorIo = false;
 
@@ -480,14 +480,14 @@ namespace TelroLor
         /// </summary>
         private void bnTabDriveStatus_Click(object sender, EventArgs e)
         {
-            tabMotionMonitor.SelectedIndex = TAB_MOTION_MONITOR_DRIVE;
+            tabMotionMonitor.SelectedIndex = (int)TapPageIndexMonitor.DriveStatus;
 
             UpdateUiButtonColorMonitor();
         }
 
         private void bnTabTourchProbe_Click(object sender, EventArgs e)
         {
-            tabMotionMonitor.SelectedIndex = TAB_MOTION_MONITOR_TOUCH_PROBE;
+            tabMotionMonitor.SelectedIndex = (int)TapPageIndexMonitor.TourchProbe;
 
             UpdateUiButtonColorMonitor();
         }
@@ -498,7 +498,7 @@ namespace TelroLor
         /// </summary>
         private void bnTabIo_Click(object sender, EventArgs e)
         {
-            tabMotionMonitor.SelectedIndex = TAB_MOTION_MONITOR_STATUS;
+            tabMotionMonitor.SelectedIndex = (int)TapPageIndexMonitor.MotionStatus;
 
             UniCommunicator.FlagMotionMonitorIo = true;
 
@@ -509,37 +509,37 @@ namespace TelroLor
         #region Motion Move탭 이미지를 클릭하였을때 UI 변경하는 Code
         private void bnTabMotionMove_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_POSITION;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.Move;
 
             UpdateUiButtonColorMove();
         }
         private void bnTabMotionJog_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_JOG;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.MoveJog;
 
             UpdateUiButtonColorMove();
         }
         private void bnTabMotionInterpolation_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_INTERPOLATION;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.Interpolation;
 
             UpdateUiButtonColorMove();
         }
         private void bnTabMotionHoming_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_HOMING;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.Homing;
 
             UpdateUiButtonColorMove();
         }
         private void bnTabMotionHomingMethod_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_HOMING_METHOD;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.HomingMethod;
 
             UpdateUiButtonColorMove();
         }
         private void bnTabMotionRepeat_Click(object sender, EventArgs e)
         {
-            tabMotionMove.SelectedIndex = TAB_MOVE_REPEAT;
+            tabMotionMove.SelectedIndex = (int)TabPageIndexMove.Repeat;
 
             UpdateUiButtonColorMove();
         }
@@ -578,7 +578,7 @@ namespace TelroLor
         {
             switch (tabMotionMonitor.SelectedIndex)
             {
-                case TAB_MOTION_MONITOR_STATUS:
+                case (int)TapPageIndexMonitor.MotionStatus:
                     {
                         // Both grids sit in the same page. The one to show is docked to fill and
                         // brought to the front, and the other is undocked. Leaving both docked to
@@ -607,7 +607,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOTION_MONITOR_DRIVE:
+                case (int)TapPageIndexMonitor.DriveStatus:
                     {
                         bnTabMotionStatus.BackColor = SystemColors.Control;
                         bnTabDriveStatus.BackColor = Color.FromArgb(44, 186, 141);
@@ -616,7 +616,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOTION_MONITOR_TOUCH_PROBE:
+                case (int)TapPageIndexMonitor.TourchProbe:
                     {
                         bnTabMotionStatus.BackColor = SystemColors.Control;
                         bnTabDriveStatus.BackColor = SystemColors.Control;
@@ -646,7 +646,7 @@ namespace TelroLor
         {
             switch (tabMotionMove.SelectedIndex)
             {
-                case TAB_MOVE_POSITION:
+                case (int)TabPageIndexMove.Move:
                     {
                         bnTabMotionMove.BackColor = Color.FromArgb(28, 174, 129);
                         bnTabMotionJog.BackColor = SystemColors.Control;
@@ -657,7 +657,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOVE_JOG:
+                case (int)TabPageIndexMove.MoveJog:
                     {
                         bnTabMotionMove.BackColor = SystemColors.Control;
                         bnTabMotionJog.BackColor = Color.FromArgb(44, 186, 141);
@@ -668,7 +668,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOVE_INTERPOLATION:
+                case (int)TabPageIndexMove.Interpolation:
                     {
                         bnTabMotionMove.BackColor = SystemColors.Control;
                         bnTabMotionJog.BackColor = SystemColors.Control;
@@ -679,7 +679,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOVE_HOMING:
+                case (int)TabPageIndexMove.Homing:
                     {
                         bnTabMotionMove.BackColor = SystemColors.Control;
                         bnTabMotionJog.BackColor = SystemColors.Control;
@@ -690,7 +690,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOVE_HOMING_METHOD:
+                case (int)TabPageIndexMove.HomingMethod:
                     {
                         bnTabMotionMove.BackColor = SystemColors.Control;
                         bnTabMotionJog.BackColor = SystemColors.Control;
@@ -701,7 +701,7 @@ namespace TelroLor
                     }
                     break;
 
-                case TAB_MOVE_REPEAT:
+                case (int)TabPageIndexMove.Repeat:
                     {
                         bnTabMotionMove.BackColor = SystemColors.Control;
                         bnTabMotionJog.BackColor = SystemColors.Control;
@@ -736,18 +736,18 @@ namespace TelroLor
         {
             switch (selectedIdx)
             {
-                case AXIS_0:
-                    tabMotionRepeat.SelectedIndex = AXIS_0;
+                case 0:
+                    tabMotionRepeat.SelectedIndex = 0;
                     bntabMotionRepeat0.BackColor = SystemColors.Window;
                     bntabMotionRepeat1.BackColor = SystemColors.Control;
                     break;
-                case AXIS_1:
-                    tabMotionRepeat.SelectedIndex = AXIS_1;
+                case 1:
+                    tabMotionRepeat.SelectedIndex = 1;
                     bntabMotionRepeat0.BackColor = SystemColors.Control;
                     bntabMotionRepeat1.BackColor = SystemColors.Window;
                     break;
                 default:
-                    tabMotionRepeat.SelectedIndex = AXIS_0;
+                    tabMotionRepeat.SelectedIndex = 0;
                     bntabMotionRepeat0.BackColor = SystemColors.Window;
                     bntabMotionRepeat1.BackColor = SystemColors.Control;
                     break;
@@ -762,18 +762,18 @@ namespace TelroLor
         {
             switch (selectedIdx)
             {
-                case AXIS_0:
-                    tabMotionHoming.SelectedIndex = AXIS_0;
+                case 0:
+                    tabMotionHoming.SelectedIndex = 0;
                     MotionHomingAxis0.BackColor = SystemColors.Window;
                     MotionHomingAxis1.BackColor = SystemColors.Control;
                     break;
-                case AXIS_1:
-                    tabMotionHoming.SelectedIndex = AXIS_1;
+                case 1:
+                    tabMotionHoming.SelectedIndex = 1;
                     MotionHomingAxis0.BackColor = SystemColors.Control;
                     MotionHomingAxis1.BackColor = SystemColors.Window;
                     break;
                 default:
-                    tabMotionHoming.SelectedIndex = AXIS_0;
+                    tabMotionHoming.SelectedIndex = 0;
                     MotionHomingAxis0.BackColor = SystemColors.Window;
                     MotionHomingAxis1.BackColor = SystemColors.Control;
                     break;

@@ -1,4 +1,4 @@
-using EMotion;
+using SelriVik;
 using System;
 using System.Drawing;
 using System.IO;

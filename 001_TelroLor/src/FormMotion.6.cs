@@ -17,7 +17,7 @@ namespace TelroLor
         {
             // This polls only while connected and while the fault page (index 1) is selected.
             // Otherwise no requests are sent and the images keep their last state.
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.READY && (tabMotionMonitor.SelectedIndex == 1))
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && (tabMotionMonitor.SelectedIndex == 1))
             {
                 // The row index doubles as the axis index into AxisData. Rows must be in axis
                 // order, and there must be no more rows than AxisData entries.
@@ -284,7 +284,7 @@ namespace TelroLor
         private void RefreshGridIo()
         {
             // This runs whenever FlagMotionMonitorIo is set, whichever monitor page is shown.
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.READY && UniCommunicator.FlagMotionMonitorIo == true)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.FlagMotionMonitorIo == true)
             {
                 // As in the fault grid, row iId is axis iId.
                 for (int iId = 0; iId < gridMotionIo.Rows.Count; iId++)
@@ -410,7 +410,7 @@ namespace TelroLor
         {
             // Index 2 is the touch-probe page, and nothing is requested while another page is
             // shown.
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.READY && (tabMotionMonitor.SelectedIndex == 2))
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && (tabMotionMonitor.SelectedIndex == 2))
             {
                 DataGridView gridMotionTouchProbeStatus = new DataGridView();
                 int iRowIdx = 0;
@@ -481,7 +481,7 @@ namespace TelroLor
             bool bParseResult = true;
             int iParseValue = 0;
             object objValue = null;
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.READY)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
             {
                 try
                 {
@@ -791,7 +791,7 @@ namespace TelroLor
         {
             // This runs whenever the connection is ready, whichever tab is selected. It writes
             // only column 1 (drive on) and column 9 (sync mode).
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.READY)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
             {
                 // Row iId is axis iId here too, so the action grid must follow the same axis
                 // order.

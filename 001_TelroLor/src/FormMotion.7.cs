@@ -15,7 +15,7 @@ namespace TelroLor
         /// </summary>
         private void RefreshHoming()
         {
-            if (UniCommunicator.Connection == ConnectionStatus.Synced)
+            if (UniCommunicator.Connection == ConnectionStatus.Connected)
             {
                 for (var i = 0; i < UniCommunicator.AxisCount; i++)
                 {
@@ -201,7 +201,7 @@ namespace TelroLor
             // refresh, while 2.12 and 3.0 pass.
             if ((UniCommunicator.VersionCommunicationMajor > 2) || (UniCommunicator.VersionCommunicationMajor == 2 && UniCommunicator.VersionCommunicationMinor >= 12))
             {
-                if (UniCommunicator.Connection == ConnectionStatus.Synced)
+                if (UniCommunicator.Connection == ConnectionStatus.Connected)
                 {
                     for (var i = 0; i < UniCommunicator.AxisCount; i++)
                     {

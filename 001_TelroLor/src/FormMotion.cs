@@ -446,7 +446,7 @@ namespace TelroLor
         /// Unlike the config and data paths, this one is based on Application.StartupPath. Image
         /// lookups therefore do not move when the working directory changes.
         /// </summary>
-        private string _imageFilePath = Application.StartupPath + @"\\Image\\" + Assembly.GetExecutingAssembly().GetName().Name + @"\\";
+        private string _imageFilePath = Path.Combine(Application.StartupPath, "Image", Assembly.GetExecutingAssembly().GetName().Name) + Path.DirectorySeparatorChar;
         /// <summary>
         /// Both arrays stay null until allocated, so indexing them before that throws
         /// NullReferenceException.

@@ -101,7 +101,7 @@ namespace TelroLor
             this.lbPulseCurrentVal = new System.Windows.Forms.Label();
             this.lbMonitoringRealtimeAxis0Current = new System.Windows.Forms.Label();
             this.bnPulseCurrent = new System.Windows.Forms.Button();
-            this.graphPulseCurrent = new ElraTraControlCS.ElraTraGraph();
+            this.graphPulseCurrent = new EMotionControlCS.EMotionGraph();
             this.tableLayoutPanel4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridDriveErrorStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridDriveStatus)).BeginInit();
@@ -1120,6 +1120,6 @@ namespace TelroLor
         private System.Windows.Forms.DataGridViewImageColumn colMotionIoOutput1;
         private System.Windows.Forms.DataGridViewImageColumn colMotionIoInput2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
-        private ElraTraControlCS.ElraTraGraph graphPulseCurrent;
+        private EMotionControlCS.EMotionGraph graphPulseCurrent;
     }
 }

@@ -1,4 +1,4 @@
-using ElraTraControlCS;
+using EMotionControlCS;
 using SelriVik;
 using System;
 using System.Drawing;
@@ -102,7 +102,7 @@ namespace TelroLor
         /// Lamp images are read from an Image folder, then a sub-folder named after this assembly,
         /// below the executable's folder.
         /// </summary>
-        string _imageFilePath = Application.StartupPath + "\\\\Image\\\\" + Assembly.GetExecutingAssembly().GetName().Name + "\\\\";
+        string _imageFilePath = System.IO.Path.Combine(Application.StartupPath, "Image", Assembly.GetExecutingAssembly().GetName().Name) + System.IO.Path.DirectorySeparatorChar;
         private RealtimeGraphComponent _realtimePulseCurrent;
         public FormMotionRS232(UniCommunicator uniCommunicator)
         {
@@ -115,6 +115,7 @@ namespace TelroLor
             // the parent is assigned after construction. The as cast yields null when there is no
             // MDI parent or the parent is not a MainForm.
             MainForm = MdiParent as MainForm;
+            _realtimePulseCurrent.DelegateSetDataToGraph = new DelegateSetDataToGraph(SetPulseCurrentToGraph);
             // Order matters here. The grid initialisers put _imageGrey into cells, so the images
             // must load first. The UI timer starts last, so the refresh methods find their rows
             // already added.
@@ -537,7 +538,7 @@ namespace TelroLor
                 {
                     try
                     {
-                        UniCommunicator.AxisData[row].RequestPulselraTraStatus();
+                        UniCommunicator.AxisData[row].RequestPulseMotionStatus();
                         if (UniCommunicator.AxisData[row].DriveReady == true)
                         {
                             // Value is typed object, so != compares references to the cached

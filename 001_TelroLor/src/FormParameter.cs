@@ -1294,7 +1294,7 @@ namespace TelroLor
 
         private void toolStripAxisParamButtonUpload_Click(object sender, System.EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1325,7 +1325,7 @@ namespace TelroLor
             int count = 0;
             DialogResult result = DialogResult.Cancel;
 
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1357,7 +1357,7 @@ namespace TelroLor
 
         private void toolStripAxisParamButtonForceDownload_Click(object sender, System.EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1382,7 +1382,7 @@ namespace TelroLor
 
         private void toolStripAxisParamButtonInitialize_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1714,7 +1714,7 @@ namespace TelroLor
 
         private void toolStripCommonParamButtonUpload_Click(object sender, System.EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1742,7 +1742,7 @@ namespace TelroLor
         {
             int count = 0;
             DialogResult result = DialogResult.Cancel;
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1771,7 +1771,7 @@ namespace TelroLor
 
         private void toolStripCommonParamButtonForceDownload_Click(object sender, System.EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -1795,7 +1795,7 @@ namespace TelroLor
 
         private void toolStripCommonParamButtonInitialize_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -2091,7 +2091,7 @@ namespace TelroLor
 
         private void bnParamUpload_Click(object sender, System.EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -2119,7 +2119,7 @@ namespace TelroLor
             int count = 0;
             DialogResult result = DialogResult.Cancel;
 
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -2149,7 +2149,7 @@ namespace TelroLor
 
         private void bnParamForceDownload_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.CONNECTED)
+            if (UniCommunicator.Connection != UniCommunicator.ConnectionStatus.Connected)
             {
                 MessageBox.Show("Not connected to device.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;

@@ -24,6 +24,7 @@ namespace TelroLor
             this.bnMonitoring = new System.Windows.Forms.Button();
             this.contextMenuStripRightMonitoring = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.openMonitoringWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openLogHistoryWindowToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bnParameter = new System.Windows.Forms.Button();
             this.bnConnect = new System.Windows.Forms.Button();
             this.buttonConfiguration = new System.Windows.Forms.Button();
@@ -131,7 +132,8 @@ namespace TelroLor
             // contextMenuStripRightMonitoring
             // 
             this.contextMenuStripRightMonitoring.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.openMonitoringWindowToolStripMenuItem});
+            this.openMonitoringWindowToolStripMenuItem,
+            this.openLogHistoryWindowToolStripMenuItem});
             this.contextMenuStripRightMonitoring.Name = "contextMenuStripRightMonitoring";
             this.contextMenuStripRightMonitoring.Size = new System.Drawing.Size(150, 26);
             // 
@@ -141,6 +143,13 @@ namespace TelroLor
             this.openMonitoringWindowToolStripMenuItem.Size = new System.Drawing.Size(149, 22);
             this.openMonitoringWindowToolStripMenuItem.Text = "Open window";
             this.openMonitoringWindowToolStripMenuItem.Click += new System.EventHandler(this.openMonitoringWindowToolStripMenuItem_Click);
+            // 
+            // openLogHistoryWindowToolStripMenuItem
+            // 
+            this.openLogHistoryWindowToolStripMenuItem.Name = "openLogHistoryWindowToolStripMenuItem";
+            this.openLogHistoryWindowToolStripMenuItem.Size = new System.Drawing.Size(149, 22);
+            this.openLogHistoryWindowToolStripMenuItem.Text = "Open log history";
+            this.openLogHistoryWindowToolStripMenuItem.Click += new System.EventHandler(this.openLogHistoryWindowToolStripMenuItem_Click);
             // 
             // bnParameter
             // 
@@ -503,6 +512,7 @@ namespace TelroLor
         private System.Windows.Forms.Timer timerStatus;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripRightMonitoring;
         private System.Windows.Forms.ToolStripMenuItem openMonitoringWindowToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openLogHistoryWindowToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelAxisErrorText;
         private System.Windows.Forms.Button buttonSystemMemory;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripRightMemory;

@@ -778,23 +778,23 @@ namespace TelroLor
                         {
                             toolStripStatusLabelConnection.Text = "Connected to USB";
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Udp)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.UDP)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to network " + UniCommunicator.NetID.ToString() + "(UDP)";
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.UdpEx)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.UDP_FULL)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to ip " + UniCommunicator.Ipv4Addr1.ToString() + "." + UniCommunicator.Ipv4Addr2.ToString() + "." + UniCommunicator.Ipv4Addr3.ToString() + "." + UniCommunicator.NetID.ToString() + "(UDP)";
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Tcp)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.TCP)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to network " + UniCommunicator.NetID.ToString() + "(TCP)";
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.TcpEx)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.TCP_FULL)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to ip " + UniCommunicator.Ipv4Addr1.ToString() + "." + UniCommunicator.Ipv4Addr2.ToString() + "." + UniCommunicator.Ipv4Addr3.ToString() + "." + UniCommunicator.NetID.ToString() + "(TCP)";
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Serial)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.RS232)
                         {
                             buttonConfiguration.Visible = false;
                             bnMonitoring.Visible = false;
@@ -806,7 +806,7 @@ namespace TelroLor
 
                             toolStripStatusLabelConnection.Text = "Connected to serial " + UniCommunicator.NetID.ToString();
                         }
-                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Ethercat)
+                        else if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Runtime)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to " + UniCommunicator.DeviceName;
                         }
@@ -834,7 +834,7 @@ namespace TelroLor
                         toolStripStatusLabelAxisErrorText.Text = "";
                         for (int i = 0; i < axisCount; i++)
                         {
-                            if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Serial)
+                            if (UniCommunicator.ComType == UniCommunicator.CommunicationType.RS232)
                             {
                                 UniCommunicator.AxisData[i].RequestPulseErrorStatus();
                             }
@@ -863,7 +863,7 @@ namespace TelroLor
                             // Drive fault
                             if (UniCommunicator.AxisData[i].DriveOverCurrent || UniCommunicator.AxisData[i].DriveOverCurrentA1 || UniCommunicator.AxisData[i].DriveOverCurrentA2 || UniCommunicator.AxisData[i].DriveOverCurrentB1 || UniCommunicator.AxisData[i].DriveOverCurrentB2)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -890,7 +890,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].MotorOverCurrent == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -917,7 +917,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].DriveOverTemperature == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -944,7 +944,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].DriveUnderTemperature == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -971,7 +971,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].CpuOverTemperature == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -998,7 +998,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].CpuUnderTemperature == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1025,7 +1025,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].DcOverVolt == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1052,7 +1052,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].DcUnderVolt == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1079,7 +1079,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].Overload == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1106,7 +1106,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].MotorOverRpm == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1141,7 +1141,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].CommandOverRpm == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1217,7 +1217,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].FollowingError == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1292,7 +1292,7 @@ namespace TelroLor
                             }
                             else if (UniCommunicator.AxisData[i].MotorNotConnected == true)
                             {
-                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial)
+                                if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
                                 {
                                     if (axisError[i].Length == 0)
                                     {
@@ -1383,7 +1383,7 @@ namespace TelroLor
 
                             for (int i = 0; i < UniCommunicator.AxisCount; i++)
                             {
-                                if ((UniCommunicator.AxisData[i].MotorConfiguraton == false) && (UniCommunicator.ComType != UniCommunicator.CommunicationType.Serial))
+                                if ((UniCommunicator.AxisData[i].MotorConfiguraton == false) && (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232))
                                 {
                                     MessageBox.Show("The device axis " + i + " is not set up for motor configuration.\nCheck your motor type in parameter.", "Configuration", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
@@ -1826,7 +1826,7 @@ namespace TelroLor
 
         private void bnParameter_Click(object sender, EventArgs e)
         {
-            if (UniCommunicator.ComType == UniCommunicator.CommunicationType.Serial)
+            if (UniCommunicator.ComType == UniCommunicator.CommunicationType.RS232)
             {
                 openFormParameterRS232();
             }
@@ -2029,6 +2029,11 @@ namespace TelroLor
         private void openMemoryWindowToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenSystemMemoryForm();
+        }
+
+        private void openLogHistoryWindowToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenLogHistoryForm();
         }
 
         private void comboBoxSearchDevice_SelectedIndexChanged(object sender, EventArgs e)

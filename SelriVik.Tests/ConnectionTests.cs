@@ -1,0 +1,88 @@
+using System.Threading;
+using Xunit;
+using static SelriVik.UniCommunicator;
+
+namespace SelriVik.Tests
+{
+    public class ConnectionTests
+    {
+        /// <summary>
+        /// Exposes the session thread so a test can see that it has ended.
+        /// </summary>
+        private class ObservedCommunicator : UniCommunicator
+        {
+            public ObservedCommunicator() : base() { }
+            public ObservedCommunicator(string projName, string deviceName) : base(projName, deviceName) { }
+            public Thread SessionThread => CommunicationDevice.ThreadCommunication;
+        }
+
+        private static void AssertSession(ObservedCommunicator uc, int axisCount, bool positionsPolled)
+        {
+            Assert.True(TestWait.Until(() => uc.Connection == ConnectionStatus.Connected));
+            Assert.Equal(axisCount, uc.AxisData.Count);
+            Assert.True(uc.VersionDriveMajor > 0);
+            Assert.False(string.IsNullOrEmpty(uc.ProductInfo.Title));
+
+            if (positionsPolled)
+            {
+                Assert.Equal(0, uc.SetCommandPosition(1, 4321));
+                Assert.True(TestWait.Until(() => uc.AxisData[1].CommandPosition == 4321));
+            }
+
+            Assert.Equal(0, uc.StopCommunication());
+            Assert.Equal(ConnectionStatus.Disconnected, uc.Connection);
+            Assert.True(TestWait.Until(() => uc.SessionThread == null || !uc.SessionThread.IsAlive));
+        }
+
+        [Theory]
+        [InlineData(CommunicationType.USB, 11)]
+        [InlineData(CommunicationType.UDP, 12)]
+        [InlineData(CommunicationType.UDP_FULL, 13)]
+        [InlineData(CommunicationType.TCP, 14)]
+        [InlineData(CommunicationType.TCP_FULL, 15)]
+        public void ConnectsPollsAndStopsOverEachLink(CommunicationType type, int netId)
+        {
+            var uc = new ObservedCommunicator { ComType = type, Port = 5000, Ipv4Addr1 = 127, Ipv4Addr2 = 0, Ipv4Addr3 = 0 };
+
+            Assert.Equal(0, uc.StartCommunication(netId));
+
+            AssertSession(uc, 2, true);
+        }
+
+        [Fact]
+        public void ConnectsOverRs232AsOneAxis()
+        {
+            var uc = new ObservedCommunicator { ComType = CommunicationType.RS232, Port = 3 };
+
+            Assert.Equal(0, uc.StartCommunication(0));
+
+            AssertSession(uc, 1, false);
+            Assert.Equal(UNI_COMMUNICATION_ID_SERIAL, uc.NetID);
+        }
+
+        [Fact]
+        public void ConnectsThroughTheRuntimeConstructor()
+        {
+            var uc = new ObservedCommunicator("project", "device") { ComType = CommunicationType.Runtime };
+
+            Assert.Equal(0, uc.StartCommunication(16));
+
+            AssertSession(uc, 2, true);
+        }
+
+        [Fact]
+        public void RefusesCallsThatTheConnectionStateRulesOut()
+        {
+            var uc = new ObservedCommunicator { ComType = CommunicationType.UDP };
+
+            // Not connected: a wrapper refuses with -2 and a stop with -1.
+            Assert.Equal(-2, uc.SetServoOn(0, true));
+            Assert.Equal(-1, uc.StopCommunication());
+
+            Assert.Equal(0, uc.StartCommunication(17));
+            Assert.True(TestWait.Until(() => uc.Connection == ConnectionStatus.Connected));
+            Assert.Equal(-1, uc.StartCommunication(17));
+            uc.StopCommunication();
+        }
+    }
+}
