@@ -615,6 +615,9 @@ namespace SelriVik
             {
                 if (this.CommunicationAxis.ThreadCommunication == null)
                 {
+                    // Connecting until the thread reports Connected, so the device loop does not
+                    // take an axis that is still starting for one that dropped.
+                    this.Connection = ConnectionStatus.Connecting;
                     this.CommunicationAxis.ThreadCommunicationLoopFlag = true;
                     ParameterizedThreadStart pThreadStart = new ParameterizedThreadStart(this.ThreadCommunication);
                     this.CommunicationAxis.ThreadCommunication = new Thread(pThreadStart);
@@ -647,7 +650,7 @@ namespace SelriVik
                 // repeated null checks.
                 if (this.CommunicationAxis.ThreadCommunication != null)
                     if (this.CommunicationAxis.ThreadCommunication?.IsAlive == true)
-                        this.CommunicationAxis.ThreadCommunication.Join(3000);
+                        this.CommunicationAxis.ThreadCommunication?.Join(3000);
                 if (this.CommunicationAxis.ThreadCommunication != null)
                     if (this.CommunicationAxis.ThreadCommunication?.IsAlive == true)
                         if (this.CommunicationAxis.ThreadCommunicationEndFlag == false)

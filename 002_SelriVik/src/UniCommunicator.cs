@@ -902,11 +902,12 @@ namespace SelriVik
                             AxisData[i].ErrorPulse = dataActual[i];
                         }
 
-                        // This break leaves the while loop itself, not just this block, so the
-                        // shutdown sequence after the loop runs.
+                        // A write wrapper holding the event sends the loop back to its Wait; a
+                        // cleared flag ends the loop at the while check, and the shutdown
+                        // sequence after it runs.
                         if (!WaitComEvent.IsSet || !CommunicationDevice.ThreadCommunicationLoopFlag)
                         {
-                            break;
+                            continue;
                         }
                     }
 
@@ -975,7 +976,7 @@ namespace SelriVik
 
                     if (!WaitComEvent.IsSet || !CommunicationDevice.ThreadCommunicationLoopFlag)
                     {
-                        break;
+                        continue;
                     }
 
                     // Count is read outside the lock and the dequeue happens inside it. One device
