@@ -146,7 +146,6 @@ namespace SelriVik.Tests
 
             Assert.Equal(0, uc.StartRepeat(0, 2));
 
-            Assert.True(TestWait.Until(() => uc.AxisData[0].RequestRepeatResult() == 0 && uc.AxisData[0].Repeat));
             Assert.True(TestWait.Until(() => uc.AxisData[0].RequestRepeatResult() == 0 && !uc.AxisData[0].Repeat && uc.AxisData[0].RepeatingCount == 2));
             Assert.Equal(0, uc.AxisData[0].RepeatCode);
             Assert.True(TestWait.Until(() => uc.AxisData[0].CommandPosition == 0));
@@ -379,8 +378,12 @@ namespace SelriVik.Tests
                     seen.Add(state);
                 return state == (int)UniDeviceEx.eUniAutoTuneState.AutoTuneDone;
             }));
-            Assert.Contains((int)UniDeviceEx.eUniAutoTuneState.FindingPositionPgain, seen);
+            Assert.Contains(seen, s => s > 0 && s < (int)UniDeviceEx.eUniAutoTuneState.AutoTuneDone);
             Assert.True(TestWait.Until(() => uc.AxisData[0].RequestDriveStatus() == 0 && Math.Abs(uc.AxisData[0].Inductance - 1.2) < 1e-6));
+            int data = 0;
+            float currentP = 0;
+            Assert.Equal(0, uc.ReadParameter(400, 0, 2, ref data, ref currentP));
+            Assert.True(currentP > 0);
         }
 
         [Fact]

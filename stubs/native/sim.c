@@ -4,27 +4,31 @@
  * 002_SelriVik/SelriVik.dll.config).  It simulates the drives in memory; nothing is sent on a
  * network, USB or serial port.
  *
- * Each network ID 0..255 names one simulated two-axis drive, created on its first connect (USB uses
- * ID 255, serial 232, runtime the device id).  Links are counted: a drive stays linked until every
- * connect to it (from the device library or the runtime client) has been matched by a disconnect.  Its state advances lazily in 1 ms ticks from a
- * monotonic clock whenever a call reaches it; one mutex serialises every call.  The eRtUni* calls
- * act on the drive the runtime client connected to, through the same eUni* code.
+ * Each network ID 0..255 names one simulated two-axis drive, created on its first connect (USB
+ * uses ID 255, serial 232, runtime the device id).  Links are counted: a drive stays linked until
+ * every connect to it (device library or runtime client) has been matched by a disconnect.  Drive
+ * state advances lazily in 1 ms ticks from a monotonic clock whenever a call reaches it; one mutex
+ * serialises every call.  The eRtUni* calls act on the drive the runtime client connected to,
+ * through the same eUni* code.
  *
- * Status codes: 0 success; 1 no link to that network ID; 2 argument out of range; 7 drive rebooting
- * (300 ms after eUniResetCpu); 133 homing step table empty or full; 147 drive not ready (motor not
- * configured, alarm active, download mode or auto-tune running); 148 servo off; 149 path of zero
- * length; 150 radius too small for the arc; 1001 pulse-drive command on a drive that is not the
- * serial pulse drive; 10000001 runtime client not created (no server info) or not connected;
- * 10000005 server info missing; 10000070 no runtime device registered under the server-info name.
+ * Status codes: 0 success; 1 no link to that network ID; 2 argument out of range; 7 drive
+ * rebooting (300 ms after eUniResetCpu); 133 homing step table empty or full; 147 drive not ready
+ * (motor not configured by parameter 0 of the axis - not needed on the serial pulse drive -, alarm
+ * active, download mode or auto-tune running); 148 servo off; 149 path of zero length; 150 radius
+ * too small for the arc; 1001 pulse-drive command on a drive that is not the serial pulse drive;
+ * 10000001 runtime client not created (no server info) or not connected; 10000005 server info
+ * missing; 10000070 no runtime device registered under the server-info device name.
  *
  * The motor: 10000 encoder pulses per revolution; hardware limit switches at +-1000000 pulses
  * (inputs 0 and 2), a home switch on for 0 <= position < 1000 (input 1), input 3 follows output 0
- * in loopback, the Z phase (input 4) at every revolution.  Positions in pulses, velocities in
- * pulses/s, accelerations and decelerations as times in ms to reach the velocity.  Jerk is ignored
- * (S-curve moves run trapezoidal).  Logical positions = encoder pulses + a per-axis offset set by
- * SetCommand/Actual/HomePosition and homing.  Alarms use the UniAlarmCode numbers of SelriVik and are
- * appended to the alarm history at parameter 6000 + 3000 * axis (axis key 0): the word there is the
- * 1-based slot of the latest alarm, the codes are at +4 * slot (15 slots).
+ * in loopback, the Z phase (input 4) at every revolution; the actual position follows the command
+ * with a 5 ms lag.  Positions in pulses, velocities in pulses/s, accelerations and decelerations as
+ * times in ms to reach the velocity.  Jerk is ignored (S-curve moves run trapezoidal).  Logical
+ * positions = encoder pulses + a per-axis offset set by SetCommand/Actual/HomePosition and homing.
+ * Alarms (limits, emergency stop, in-position timeout) use the UniAlarmCode numbers of SelriVik,
+ * stop the axis until Reset, and are appended to the alarm history at parameter 6000 + 3000 * axis
+ * (axis key 0): the word there is the 1-based slot of the latest alarm, the codes are at
+ * +4 * slot (15 slots).
  */
 #include <math.h>
 #include <pthread.h>
@@ -122,7 +126,7 @@ static double now_ms(void)
 static void axis_init(Axis *a)
 {
   memset(a, 0, sizeof *a);
-  a->ovr = 100; a->inrange = 10; a->io_pt = -1; a->temp = 30;
+  a->ovr = 100; a->inrange = 10; a->io_pt = -1; a->temp = 30; a->trk_no = -1;
 }
 
 static void pulse_init(Drive *d)
@@ -149,7 +153,10 @@ static int lcmd(Axis *a) { return (int)lround(a->m.p) + a->off; }
 static int lact(Axis *a) { return (int)lround(a->act) + a->off; }
 static int moving(Axis *a) { return a->m.mode != M_IDLE || a->path; }
 static int inpos(Axis *a) { return !moving(a) && a->inms >= (a->indur > 0 ? a->indur : 1); }
-static int ready(Drive *d, int k) { return config(d, k) > 0 && !d->ax[k].alarm && !d->osmode && !d->ax[k].at_run; }
+static int ready(Drive *d, int k)
+{
+  return (config(d, k) > 0 || d->net == SERIAL_ID) && !d->ax[k].alarm && !d->osmode && !d->ax[k].at_run;
+}
 static int busy(Axis *a) { return moving(a) || a->hst || a->rst; }
 
 static int inputs(Axis *a)
@@ -166,11 +173,11 @@ static int status_word(Drive *d, int k)
 
 static void halt(Drive *d, int k)
 {
-  Axis *a = &d->ax[k];
-  if (a->path)
+  if (d->ax[k].path) {
+    d->path.on = 0;
     for (int j = 0; j < AXES; j++) d->ax[j].path = 0, d->ax[j].m.v = 0, d->ax[j].m.mode = M_IDLE;
-  if (a->path || d->path.on) d->path.on = 0;
-  a->m.mode = M_IDLE; a->m.v = 0;
+  }
+  d->ax[k].m.mode = M_IDLE; d->ax[k].m.v = 0;
 }
 
 static void fault(Drive *d, int k, int code, int bit)
@@ -363,6 +370,21 @@ static void mon_sample(Drive *d, int i)
   d->mon.s[i] = moving(a) | inpos(a) << 1;
 }
 
+static void set_par(Drive *d, int no, int k, float f) { Par *p = par(d, no, k, 1); p->f = f; p->i = (int)lroundf(f); }
+
+/* AutoTuneDone: the motor is measured and the gains follow from it - current loop at 1 kHz
+   (P = 2 pi 1 kHz L, I = R / L per ms), position loop at 2 Hz (I = P / 20) - into the Tuning
+   parameters (Position PID Gain at 300, Current PID Gain at 400, 4 per property). */
+static void tune_gains(Drive *d, int k)
+{
+  Axis *a = &d->ax[k];
+  float pp = 2 * M_PI * 2, cp = 2 * M_PI * MOTOR_L;
+  a->at_L = MOTOR_L; a->at_R = MOTOR_R;
+  for (int i = 0; i < 4; i++) set_par(d, 300 + 4 * i, k, i < 2 ? pp : pp / 20);
+  set_par(d, 400, k, cp);
+  set_par(d, 404, k, MOTOR_R / MOTOR_L);
+}
+
 static void tick_axis(Drive *d, int k)
 {
   Axis *a = &d->ax[k];
@@ -416,7 +438,7 @@ static void tick_axis(Drive *d, int k)
     a->at_ms = 0;
     a->at_state = !a->at_ok ? 200 : s == 4 ? (a->at_closed ? 17 : 100) : s == 17 ? 18 : s == 18 ? 100 : s + 1;
     if (a->at_state >= 100) a->at_run = 0;
-    if (a->at_state == 100) a->at_L = MOTOR_L, a->at_R = MOTOR_R;
+    if (a->at_state == 100) tune_gains(d, k);
   }
   if (a->trk_n < TRK_N && a->trk_no >= 0) a->trk[a->trk_n++] = dm_val(d, k, 6 + a->trk_no);
 }
@@ -557,7 +579,7 @@ int eUniDisconnectToRuntime(char *dev, int dl)
   int net = -1;
   pthread_mutex_lock(&mx);
   for (int i = 0; i < NET && dev; i++)
-    if (drv[i] && drv[i]->link == L_RT && (int)strlen(drv[i]->rtname) == dl && !strncmp(drv[i]->rtname, dev, dl)) net = i;
+    if (drv[i] && drv[i]->link && (int)strlen(drv[i]->rtname) == dl && !strncmp(drv[i]->rtname, dev, dl)) net = i;
   if (net >= 0) drv[net]->rtname[0] = 0;
   pthread_mutex_unlock(&mx);
   return net < 0 ? E_LINK : link_down(net);
@@ -565,8 +587,11 @@ int eUniDisconnectToRuntime(char *dev, int dl)
 
 int eUniReconnect(int net)
 {
-  int kind = net >= 0 && net < NET && drv[net] ? drv[net]->lastlink : L_NONE;
-  return kind == L_NONE ? E_LINK : link_up(net, kind, -1, 0, 0, drv[net]->port);
+  int kind = L_NONE, port = 0;
+  pthread_mutex_lock(&mx);
+  if (net >= 0 && net < NET && drv[net]) kind = drv[net]->lastlink, port = drv[net]->port;
+  pthread_mutex_unlock(&mx);
+  return kind == L_NONE ? E_LINK : link_up(net, kind, -1, 0, 0, port);
 }
 
 int eUniIsConnected(int net, unsigned char *connected)
@@ -1415,13 +1440,13 @@ int eUniInitializePulseParameter(int net) { PULSE(net); pulse_init(d); return le
 
 /* ---------------------------------------------------------------- Ethernet device search */
 
-/* Answers with the drives listed in the environment variable EMOTIONSIM_DEVICES (network IDs,
+/* Answers with the drives listed in the environment variable SIMDRIVE_DEVICES (network IDs,
    default "1", at 127.0.0.<id>) and every drive connected over UDP or TCP, at the address it was
    connected with.  The search address and time are not needed: nothing is on a network. */
 int eUniSearchEthernetDevices(char *searchIp, int *count, int *ip1, int *ip2, int *ip3, int *ip4, int *product, int *hardware, int *v0, int *v1, int *v2, int time)
 {
   char seen[NET] = { 0 }, buf[256], *s, *e;
-  const char *env = getenv("EMOTIONSIM_DEVICES");
+  const char *env = getenv("SIMDRIVE_DEVICES");
   int n = 0;
   snprintf(buf, sizeof buf, "%s", env ? env : "1");
   pthread_mutex_lock(&mx);
@@ -1470,7 +1495,7 @@ int eRtUniConnectDefault(void)
   for (int i = 0; i < NET; i++)
     if (drv[i] && drv[i]->link && drv[i]->rtname[0] && !strcmp(drv[i]->rtname, rt.dev)) net = i;
   pthread_mutex_unlock(&mx);
-  return net < 0 ? RT_NOHANDLE : rt_set(OK, net);
+  return net < 0 ? RT_NOHANDLE : rt_set(link_up(net, L_RT, -1, 0, 0, 0), net);
 }
 
 int eRtUniConnect(int net, int port) { return !rt_created() ? RT_NOTCREATED : rt_set(eUniConnect(net, port), net); }
