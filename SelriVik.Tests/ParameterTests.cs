@@ -81,13 +81,18 @@ namespace SelriVik.Tests
             throw new ArgumentException(name);
         }
 
-        private static void SetNewValue(UniParameter uniParameter, int axisIndex, string name, Action<UniParameter.Property[]> change)
+        private delegate void PropertyChange(ref UniParameter.Property property);
+
+        /// <summary>
+        /// Edits a copy of the property and hands it back, as the parameter page does.
+        /// </summary>
+        private static void SetNewValue(UniParameter uniParameter, int axisIndex, string name, PropertyChange change)
         {
             System.Collections.Generic.List<UniParameter.Parameter> parameters = axisIndex < 0 ? uniParameter.CommonParameters : uniParameter.AxisParameters[axisIndex].parameters;
             Tuple<int, int> index = IndexOf(parameters, name);
-            UniParameter.Property[] property = { parameters[index.Item1].properties[index.Item2] };
-            change(property);
-            uniParameter.SetProperty(axisIndex, index.Item1, index.Item2, property[0]);
+            UniParameter.Property property = parameters[index.Item1].properties[index.Item2];
+            change(ref property);
+            uniParameter.SetProperty(axisIndex, index.Item1, index.Item2, property);
         }
 
         private int ReadInt(int address, int axisNo)
@@ -159,7 +164,7 @@ namespace SelriVik.Tests
         {
             UniParameter uniParameter = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
             uniParameter.AddAxisParameter(0, 0);
-            SetNewValue(uniParameter, 0, "Encoder Resolution", property => property[0].iNewValue = 131072);
+            SetNewValue(uniParameter, 0, "Encoder Resolution", (ref UniParameter.Property property) => property.iNewValue = 131072);
             uniParameter.CreateParameterDataFile(uniParameter.WorkDataFilePath, uniParameter.WorkDataFileName);
 
             UniParameter loaded = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
@@ -198,7 +203,7 @@ namespace SelriVik.Tests
             uniParameter.AddAxisParameter(0, 0);
             Assert.True(uniParameter.UploadParameterFromDevice(true));
             WriteInt(8, 0, 1);
-            SetNewValue(uniParameter, 0, "Encoder Resolution", property => property[0].iNewValue = 8192);
+            SetNewValue(uniParameter, 0, "Encoder Resolution", (ref UniParameter.Property property) => property.iNewValue = 8192);
 
             Assert.True(uniParameter.DownloadParameterToDevice(true));
 
@@ -234,7 +239,7 @@ namespace SelriVik.Tests
             UniCommunicator communicator = Connect();
             UniParameter uniParameter = new UniParameter(communicator, UniParameter.UniParameterSettingType.Parameter);
             uniParameter.AddAxisParameter(0, 0);
-            SetNewValue(uniParameter, 0, "Encoder Resolution", property => property[0].iNewValue = 4096);
+            SetNewValue(uniParameter, 0, "Encoder Resolution", (ref UniParameter.Property property) => property.iNewValue = 4096);
             Assert.True(uniParameter.DownloadParameterToDevice(true));
 
             Assert.True(uniParameter.InitializeParameterToDevice(true));
@@ -301,13 +306,13 @@ namespace SelriVik.Tests
             Assert.Equal(UniConfiguration.AutoTuneStatus.Success, uniConfiguration.StartAutoTune(0, inData));
             Assert.True(TestWait.Until(() => uniConfiguration.CheckAutoTune(0, ref state) == UniConfiguration.AutoTuneStatus.Success
                 && state == UniDeviceEx.eUniAutoTuneState.AutoTuneDone, 30000));
-            WriteFloat(300, 0, 22.5f);
-            WriteFloat(400, 0, 3.25f);
 
             Assert.Equal(UniConfiguration.AutoTuneStatus.Success, uniConfiguration.ReadAutoTuneResult(0, ref outData));
 
-            Assert.Equal(22.5, outData.PositionPgainMoving);
-            Assert.Equal(3.25, outData.CurrentPgain);
+            // The gains are the ones the drive found.
+            Assert.NotEqual(0.0, outData.PositionPgainMoving);
+            Assert.Equal(ReadFloat(300, 0), (float)outData.PositionPgainMoving);
+            Assert.Equal(ReadFloat(400, 0), (float)outData.CurrentPgain);
             Assert.Equal(0 << 16 | 255 << 8 | 255, ReadInt(0, 0));
             string manufacturerName = "";
             string motorSizeName = "";
@@ -336,10 +341,10 @@ namespace SelriVik.Tests
             UniParameter uniParameter = new UniParameter(communicator, UniParameter.UniParameterSettingType.Parameter);
             uniParameter.AddAxisParameter(0, 0);
             uniParameter.AddCommonParameter();
-            SetNewValue(uniParameter, 0, "Encoder Resolution", property => property[0].iNewValue = -123456);
-            SetNewValue(uniParameter, 0, "Software Limit - Negative", property => property[0].lNewValue = -(5L << 33) - 7);
-            SetNewValue(uniParameter, 0, "Acceleration Time", property => property[0].dNewValue = 0.25);
-            SetNewValue(uniParameter, 0, "Rotation Direction", property => property[0].iNewValue = 1);
+            SetNewValue(uniParameter, 0, "Encoder Resolution", (ref UniParameter.Property property) => property.iNewValue = -123456);
+            SetNewValue(uniParameter, 0, "Software Limit - Negative", (ref UniParameter.Property property) => property.lNewValue = -(5L << 33) - 7);
+            SetNewValue(uniParameter, 0, "Acceleration Time", (ref UniParameter.Property property) => property.dNewValue = 0.25);
+            SetNewValue(uniParameter, 0, "Rotation Direction", (ref UniParameter.Property property) => property.iNewValue = 1);
             uniParameter.CreateParameterDataFile(uniParameter.WorkDataFilePath, uniParameter.WorkDataFileName);
 
             UniParameter loaded = new UniParameter(communicator, UniParameter.UniParameterSettingType.Parameter);
@@ -374,8 +379,8 @@ namespace SelriVik.Tests
 
             UniParameter parameter = new UniParameter(communicator, UniParameter.UniParameterSettingType.Parameter);
             parameter.AddAxisParameter(0, 0);
-            SetNewValue(parameter, 0, "Encoder Resolution", property => property[0].iNewValue = 4096);
-            SetNewValue(parameter, 0, "Position-P Gain - Moving", property => property[0].dNewValue = 7);
+            SetNewValue(parameter, 0, "Encoder Resolution", (ref UniParameter.Property property) => property.iNewValue = 4096);
+            SetNewValue(parameter, 0, "Position-P Gain - Moving", (ref UniParameter.Property property) => property.dNewValue = 7);
             Assert.True(parameter.DownloadParameterToDevice(true));
             Assert.Equal(4096, ReadInt(4, 0));
             Assert.Equal(42f, ReadFloat(300, 0));

@@ -729,10 +729,12 @@ namespace SelriVik
                     IsBoostConverter = false;
                 }
 
-                // Serial devices are treated as single-axis without asking the device.
+                // Serial devices are treated as single-axis pulse drives without asking the device.
                 if (ComType == CommunicationType.RS232)
                 {
                     AxisCount = 1;
+                    InputCount = PulseInputCount;
+                    OutputCount = PulseOutputCount;
                 }
                 else
                 {
