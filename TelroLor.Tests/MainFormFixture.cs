@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using SelriVik;
@@ -46,14 +47,16 @@ namespace TelroLor.Tests
         }
 
         /// <summary>
-        /// Answers the modal dialog named <paramref name="dialogName"/> that the next action opens.
+        /// Answers the modal dialog named <paramref name="dialogName"/> that the next action opens,
+        /// or the next unanswered message box with that caption (message boxes have no Name).
         /// </summary>
         public static Task Answer(string dialogName, Action<Form> answer)
         {
+            Form dialog = null;
             return Task.Run(() =>
             {
-                Assert.True(UiThread.Until(() => Application.OpenForms[dialogName] != null));
-                UiThread.Run(() => answer(Application.OpenForms[dialogName]));
+                Assert.True(UiThread.Until(() => (dialog = Application.OpenForms[dialogName] ?? Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "" && f.Text == dialogName && f.DialogResult == DialogResult.None)) != null), dialogName);
+                UiThread.Run(() => answer(dialog));
             });
         }
 

@@ -424,7 +424,7 @@ namespace TelroLor
             this.labelAutoTuneResultTitle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.labelAutoTuneResultTitle.Name = "labelAutoTuneResultTitle";
             this.labelAutoTuneResultTitle.Text = "Result";
-            this.labelAutoTuneResultTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelAutoTuneResultTitle.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             // 
             // labelAutoTuneResult
             // 

@@ -643,8 +643,8 @@ namespace TelroLor
             this.pnMonitoringTrackingSettingType.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.pnMonitoringTrackingSettingType.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 35F));
             this.pnMonitoringTrackingSettingType.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 35F));
-            this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingActValueY, 0, 4);
-            this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingCmdValueY, 0, 4);
+            this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingActValueY, 2, 4);
+            this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingCmdValueY, 1, 4);
             this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingCommand, 1, 0);
             this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingActual, 2, 0);
             this.pnMonitoringTrackingSettingType.Controls.Add(this.lbMonitoringTrackingUse, 0, 1);

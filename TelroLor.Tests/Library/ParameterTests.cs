@@ -27,6 +27,7 @@ namespace SelriVik.Tests
         private static int _lastNetId = 150;
 
         private readonly string _previousDirectory = Directory.GetCurrentDirectory();
+        private readonly string _previousWorkspace = EMotionProjectCommon.WorkspacePath;
         private readonly string _workspace = Path.Combine(Path.GetTempPath(), "SelriVikParameterTests", Guid.NewGuid().ToString("N"));
         private UniCommunicator _communicator;
 
@@ -40,6 +41,7 @@ namespace SelriVik.Tests
         {
             _communicator?.StopCommunication();
             Directory.SetCurrentDirectory(_previousDirectory);
+            EMotionProjectCommon.WorkspacePath = _previousWorkspace;
             if (Directory.Exists(_workspace))
             {
                 Directory.Delete(_workspace, true);
