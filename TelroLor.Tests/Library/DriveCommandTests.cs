@@ -102,9 +102,9 @@ namespace SelriVik.Tests
             Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 5000, 0));
             AssertMoveDone(uc, 0);
 
-            // Search the home switch in the negative direction, then shift 500 and call it 100.
+            // Search the rising edge of the home switch in the negative direction, then shift 500 and call it 100.
             Assert.Equal(0, uc.RemoveAllHomingStep(0));
-            Assert.Equal(0, uc.AddHomingStep(0, 0, 20000, 50, 50, 0, 0, 0, 1, 0, 0, 10));
+            Assert.Equal(0, uc.AddHomingStep(0, 0, 20000, 50, 50, 0, 0, 0, 1, 1, 0, 10));
             Assert.Equal(0, uc.SetHomingShift(0, true, 10000, 50, 50, 0, 0, 500));
             int v = 0, a = 0, d = 0, ja = 0, jd = 0, dir = -1, point = 0, edge = -1, pre = -1, delay = 0;
             Assert.Equal(0, uc.GetHomingStep(0, 0, ref v, ref a, ref d, ref ja, ref jd, ref dir, ref point, ref edge, ref pre, ref delay));

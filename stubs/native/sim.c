@@ -4,7 +4,8 @@
  * 002_SelriVik/SelriVik.dll.config).  It simulates the drives in memory; nothing is sent on a
  * network, USB or serial port.
  *
- * Each network ID 0..255 names one simulated two-axis drive, created on its first connect (USB
+ * Each network ID 0..255 names one simulated two-axis drive (product 1001, or 1002, the ABS variant,
+ * for the IDs listed in the environment variable SIMDRIVE_ABS), created on its first connect (USB
  * uses ID 255, serial 232, runtime the device id).  Links are counted: a drive stays linked until
  * every connect to it (device library or runtime client) has been matched by a disconnect.  Drive
  * state advances lazily in 1 ms ticks from a monotonic clock whenever a call reaches it; one mutex
@@ -21,7 +22,9 @@
  *
  * The motor: 10000 encoder pulses per revolution; hardware limit switches at +-1000000 pulses
  * (inputs 0 and 2), a home switch on for 0 <= position < 1000 (input 1), input 3 follows output 0
- * in loopback, the Z phase (input 4) at every revolution; the actual position follows the command
+ * in loopback, the Z phase (input 4, or 0xFF) at every revolution; moves and homing steps that end
+ * at an input stop at its rising edge for edge 1 and its falling edge for edge 0, touch probes the
+ * other way round (the program's conventions); the actual position follows the command
  * with a 5 ms lag.  Positions in pulses, velocities in pulses/s, accelerations and decelerations as
  * times in ms to reach the velocity.  Jerk is ignored (S-curve moves run trapezoidal).  Logical
  * positions = encoder pulses + a per-axis offset set by SetCommand/Actual/HomePosition and homing.
@@ -71,6 +74,7 @@ static const int os_ver[3] = { VER(2, 12, 24, 3, 15), VER(2, 12, 24, 3, 15), VER
 /* hardware 1 << 24 | inverter 1 (stepper) << 20 | control 2 (EtherCAT) << 16 | hw 1.2 (closed loop) */
 #define DEV_TYPE 0x01120102
 #define PRODUCT 1001
+#define PRODUCT_ABS 1002
 #define VENDOR 0x00000777
 #define MOTOR_L 1.2f
 #define MOTOR_R 0.8f
@@ -232,7 +236,7 @@ static int move(Drive *d, int k, int vmode, int v, int ac, int dc, int target, i
   if (v <= 0 || pt < -1 || pt > 4) return E_ARG;
   if (a->path) halt(d, k);
   a->io_pt = -1; a->io_hit = 0;
-  if (pt >= 0 && pt < 4 && pre && (inputs(a) >> pt & 1) == !edge) return OK;
+  if (pt >= 0 && pt < 4 && pre && (inputs(a) >> pt & 1) == edge) return OK;
   a->io_pt = pt; a->io_edge = edge;
   a->m.mode = vmode ? M_VEL : M_POS;
   a->m.tgt = vmode ? (target ? 1 : -1) : rel ? a->m.p + target : target - a->off;
@@ -263,7 +267,7 @@ static void home_next(Drive *d, int k)
   for (; a->hidx < n; a->hidx++) {
     Step *t = &s[a->hidx];
     a->hrate = 100 * a->hidx / (n + 1);
-    if (t->pre && t->pt < 4 && (inputs(a) >> t->pt & 1) == !t->edge) continue;
+    if (t->pre && t->pt < 4 && (inputs(a) >> t->pt & 1) == t->edge) continue;
     rc = move(d, k, 1, t->v, t->ac, t->dc, t->dir, t->pt, t->edge, 0, 0);
     a->hst = 1;
     if (rc) a->hst = 0, a->hcode = rc;
@@ -414,7 +418,7 @@ static void tick_axis(Drive *d, int k)
     if ((a->in & 4) && a->dp > 0 && a->io_pt != 2) fault(d, k, A_POSHW, 1);
     else if ((a->in & 1) && a->dp < 0 && a->io_pt != 0) fault(d, k, A_NEGHW, 2);
   }
-  if (a->io_pt >= 0 && ((a->io_edge ? fall : rise) >> a->io_pt & 1)) {
+  if (a->io_pt >= 0 && ((a->io_edge ? rise : fall) >> a->io_pt & 1)) {
     a->io_pt = -1; a->io_hit = 1;
     if (a->m.mode != M_IDLE) a->m.mode = M_STOP;
   }
@@ -620,8 +624,20 @@ int eUniEnableLog(int net, unsigned char enable, char *logPath) { DRV(net); d->l
 int eUniGetApiVersion(int *version) { *version = API_VER; return OK; }
 int eUniGetOsVersion(int net, int *v) { DRV(net); memcpy(v, os_ver, sizeof os_ver); return leave(OK); }
 int eUniReadOsVersion(int net, int *v) { DRV(net); *v = net == SERIAL_ID ? PULSE_VER : os_ver[0]; return leave(OK); }
-int eUniReadProductNumber(int net, int *productNo) { DRV(net); *productNo = PRODUCT; return leave(OK); }
-int eUniGetDeviceType(int net, int *type) { DRV(net); type[0] = DEV_TYPE; type[1] = PRODUCT; return leave(OK); }
+/* The drives listed in the environment variable SIMDRIVE_ABS (network IDs) are the ABS variant. */
+static int product_of(int net)
+{
+  const char *s = getenv("SIMDRIVE_ABS");
+  char *e;
+  for (; s && *s; s = *e ? e + 1 : e) {
+    long id = strtol(s, &e, 10);
+    if (e == s) break;
+    if (id == net) return PRODUCT_ABS;
+  }
+  return PRODUCT;
+}
+int eUniReadProductNumber(int net, int *productNo) { DRV(net); *productNo = product_of(net); return leave(OK); }
+int eUniGetDeviceType(int net, int *type) { DRV(net); type[0] = DEV_TYPE; type[1] = product_of(net); return leave(OK); }
 int eUniGetAxisCount(int net, int *count) { DRV(net); *count = AXES; return leave(OK); }
 
 /* ---------------------------------------------------------------- parameters */
@@ -982,6 +998,7 @@ int eUniGetSoftwarePositionLimit(int net, int k, int *n, int *p) { AXV(net, k); 
 int eUniStartTouchProbe(int net, int k, int probe, int input, int edge)
 {
   AXV(net, k);
+  if (input == 0xFF) input = 4; /* the program's code for the motor index (Z phase) */
   if (probe < 0 || probe > 1 || input < 0 || input > 4) return leave(E_ARG);
   a->tp_on[probe] = 1; a->tp_src[probe] = input; a->tp_edge[probe] = edge != 0;
   memset(a->tp_got[probe], 0, sizeof a->tp_got[probe]);
@@ -1461,7 +1478,7 @@ int eUniSearchEthernetDevices(char *searchIp, int *count, int *ip1, int *ip2, in
     if (!seen[i]) continue;
     int *ip = seen[i] == 2 ? drv[i]->ip : NULL;
     ip1[n] = ip ? ip[0] : 127; ip2[n] = ip ? ip[1] : 0; ip3[n] = ip ? ip[2] : 0; ip4[n] = i;
-    product[n] = PRODUCT; hardware[n] = DEV_TYPE; v0[n] = os_ver[0]; v1[n] = os_ver[1]; v2[n] = os_ver[2];
+    product[n] = product_of(i); hardware[n] = DEV_TYPE; v0[n] = os_ver[0]; v1[n] = os_ver[1]; v2[n] = os_ver[2];
     n++;
   }
   pthread_mutex_unlock(&mx);
