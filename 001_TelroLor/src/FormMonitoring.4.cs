@@ -251,6 +251,7 @@ namespace TelroLor
                 for (n = 0; n < 3000; n++)
                 {
                     if (_threadDriveMonitoringEndFlag) break;
+                    Application.DoEvents();
                     Thread.Sleep(1);
                 }
 
