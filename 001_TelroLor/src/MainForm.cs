@@ -1753,7 +1753,7 @@ namespace TelroLor
             this.bnMonitoring.BackColor = Color.FromArgb(44, 186, 141);
 
             this.flagMotion = false;
-            this.flagMonitoring = false;
+            this.flagMonitoring = true;
             this.flagParameters = false;
             this.flagDownload = false;
 
