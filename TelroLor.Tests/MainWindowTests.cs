@@ -166,6 +166,7 @@ namespace TelroLor.Tests
                 Rebuilt("FormMonitoring", () => main.Click("buttonSearchDeviceRight"));
                 Assert.Equal(Found()[next], main.Communicator.NetID.ToString());
             }
+            Environment.SetEnvironmentVariable("SIMDRIVE_DEVICES", null);
         }
 
         [Fact]

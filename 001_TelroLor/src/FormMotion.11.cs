@@ -487,7 +487,7 @@ namespace TelroLor
             int nValue = 0;
 
             if (e.RowIndex < 0) return;
-            if (e.ColumnIndex >= 10 && e.ColumnIndex <= 9)
+            if (e.ColumnIndex >= 9 && e.ColumnIndex <= 10)
             {
                 if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 {

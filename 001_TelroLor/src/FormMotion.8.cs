@@ -87,10 +87,10 @@ namespace TelroLor
             // null makes ToString throw, and that exception is not caught.
             xmlElement_Count.InnerText = UniCommunicator.AxisCount.ToString();
             xmlElement_Move.AppendChild(xmlElement_Count);
-            for (int i = 0; i < UniCommunicator.AxisCount; i++)
+            for (int i = 0; i < UniCommunicator.AxisCount * 2; i++)
             {
                 // Axis elements are told apart only by the index in their name (Axis0, Axis1,
-                // ...), so a reader has to look them up by the same names.
+                // ...), one a grid row: the RUN and OVERRIDE rows of each axis.
                 xmlElement_Axis = xmlDoc.CreateElement("Axis" + i);
 
                 xmlElement_Velocity = xmlDoc.CreateElement("Velocity");

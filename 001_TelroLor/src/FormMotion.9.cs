@@ -116,10 +116,10 @@ namespace TelroLor
                                     // below.
                                     axisIndex = Convert.ToInt32(axisNode.Name.Substring("Axis".Length));
 
-                                    // Axis numbers at or above the device's axis count are
+                                    // Numbers at or above the grid's two rows per axis are
                                     // skipped, so a file with more axes never writes past the grid
                                     // rows.
-                                    if (axisIndex < this.UniCommunicator.AxisCount)
+                                    if (axisIndex < this.UniCommunicator.AxisCount * 2)
                                     {
                                         foreach (XmlNode axisSubNode in axisNode.ChildNodes)
                                         {

@@ -40,7 +40,7 @@ namespace SelriVik.Tests
         [Fact]
         public void ConnectsChecksReconnectsAndDisconnects()
         {
-            var mc = Connect(80);
+            var mc = Connect(50);
             bool connected = false;
             Assert.Equal(0, mc.IsConnected(ref connected));
             Assert.True(connected);
@@ -61,7 +61,7 @@ namespace SelriVik.Tests
         [Fact]
         public void DrivesAndReadsBack()
         {
-            var mc = Connect(81, 0);
+            var mc = Connect(51, 0);
             bool on = false;
             Assert.Equal(0, mc.GetServoOn(0, ref on));
             Assert.True(on);
@@ -88,7 +88,7 @@ namespace SelriVik.Tests
         public void ReachesTheDriveOfARuntimeSession()
         {
             var uc = new UniCommunicator("project", "shared-device") { ComType = UniCommunicator.CommunicationType.Runtime };
-            Assert.Equal(0, uc.StartCommunication(84));
+            Assert.Equal(0, uc.StartCommunication(54));
             try
             {
                 Assert.True(TestWait.Until(() => uc.Connection == UniCommunicator.ConnectionStatus.Connected));
@@ -108,7 +108,7 @@ namespace SelriVik.Tests
         [Fact]
         public void HomesAndRepeats()
         {
-            var mc = Connect(82, 1);
+            var mc = Connect(52, 1);
             Assert.Equal(0, mc.MoveTrapezoidal(1, 20000, 50, 50, 0, 0, 5000, 0));
             AssertMoveDone(mc, 1);
             Assert.Equal(0, mc.RemoveAllHomingStep(1));
@@ -135,7 +135,7 @@ namespace SelriVik.Tests
         [Fact]
         public void RecordsMonitoringData()
         {
-            var mc = Connect(83, 0);
+            var mc = Connect(53, 0);
             Assert.Equal(0, mc.StartMonitoring(0, 1, 2));
             Assert.Equal(0, mc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 3000, 0));
 
