@@ -11,7 +11,7 @@ namespace TelroLor.Tests
         {
             using (var main = new MainFormFixture())
             {
-                EcatTests.Connect(main, 111);
+                main.Connect(111);
                 // Emergency stops, as the Motion page's EMG STOP makes them, record a safety alarm.
                 string code = string.Format("{0:X}", (int)UniAlarmCode.ResettableSafetyFunctionErr);
                 Assert.Equal(0, main.Communicator.EmergencyStop(0));

@@ -8,22 +8,7 @@ namespace TelroLor.Tests
 {
     public class ConfigurationTests
     {
-        private static void Ok(Form box) => box.DialogResult = DialogResult.OK;
         private static void Yes(Form box) => box.DialogResult = DialogResult.Yes;
-
-        /// <summary>
-        /// Connects the main window to the drive; the new drive has no motor configured, so the
-        /// main window says so once per axis.
-        /// </summary>
-        private static void Connect(MainFormFixture main, int netId, int unconfiguredAxes)
-        {
-            main.Communicator.ComType = UniCommunicator.CommunicationType.UDP;
-            main.Communicator.StartCommunication(netId);
-            for (int i = 0; i < unconfiguredAxes; i++)
-            {
-                MainFormFixture.Answer("Configuration", Ok).Wait();
-            }
-        }
 
         private static Form Open(MainFormFixture main)
         {
@@ -58,12 +43,12 @@ namespace TelroLor.Tests
         {
             using (var main = new MainFormFixture())
             {
-                Connect(main, 105, 2);
+                main.Connect(105, 2);
                 Form page = Open(main);
                 Assert.Equal("Not configured", Field<Label>(page, "labelCurrent0").Text);
 
                 // Apply needs a part.
-                var refused = MainFormFixture.Answer("Configuration", Ok);
+                var refused = MainFormFixture.Answer("Configuration", MainFormFixture.Ok);
                 Click(page, "buttonApply1");
                 refused.Wait();
 
@@ -72,7 +57,7 @@ namespace TelroLor.Tests
                 Select(page, "comboBoxMotorSize0", "60 mm");
                 Select(page, "comboBoxPart0", "G60-200W");
                 var confirmed = MainFormFixture.Answer("Configuration", Yes);
-                var applied = confirmed.ContinueWith(answered => MainFormFixture.Answer("Configuration", Ok).Wait());
+                var applied = confirmed.ContinueWith(answered => MainFormFixture.Answer("Configuration", MainFormFixture.Ok).Wait());
                 Click(page, "buttonApply0");
                 confirmed.Wait();
                 applied.Wait();
@@ -85,7 +70,7 @@ namespace TelroLor.Tests
                 main.Communicator.StopCommunication();
                 main.Communicator.IsDisconnected = false;
                 Assert.True(UiThread.Until(() => main.Get<ToolStripStatusLabel>("toolStripStatusLabelConnection").Text == "Disconnected"));
-                Connect(main, 105, 1);
+                main.Connect(105, 1);
                 Assert.True(main.Communicator.AxisData[0].MotorConfiguraton);
                 Assert.False(main.Communicator.AxisData[1].MotorConfiguraton);
             }
@@ -96,13 +81,13 @@ namespace TelroLor.Tests
         {
             using (var main = new MainFormFixture())
             {
-                Connect(main, 106, 2);
+                main.Connect(106, 2);
                 main.LogInAsAdministrator();
                 Form page = Open(main);
                 Assert.True(Field<GroupBox>(page, "groupBoxAutoTune").Visible);
 
                 // The motor values must be numbers.
-                var refused = MainFormFixture.Answer("Auto tuning", Ok);
+                var refused = MainFormFixture.Answer("Auto tuning", MainFormFixture.Ok);
                 Click(page, "buttonAutoTuneStart");
                 refused.Wait();
 
@@ -128,7 +113,7 @@ namespace TelroLor.Tests
 
                 // A configured drive is ready and is not tuned again.
                 Assert.True(UiThread.Until(() => main.Communicator.AxisData[0].DriveReady));
-                refused = MainFormFixture.Answer("Auto tuning", Ok);
+                refused = MainFormFixture.Answer("Auto tuning", MainFormFixture.Ok);
                 Click(page, "buttonAutoTuneStart");
                 refused.Wait();
             }

@@ -10,8 +10,6 @@ namespace TelroLor.Tests
 {
     public class DownloadTests
     {
-        private static void Ok(Form box) => box.DialogResult = DialogResult.OK;
-
         private static void Yes(Form box) => box.DialogResult = DialogResult.Yes;
 
         /// <summary>
@@ -23,7 +21,7 @@ namespace TelroLor.Tests
             var confirmed = asks ? MainFormFixture.Answer("Download", Yes) : Task.CompletedTask;
             UiThread.Run(() => UiThread.Field<Button>(page, button).PerformClick());
             confirmed.Wait();
-            MainFormFixture.Answer("Download", Ok).Wait();
+            MainFormFixture.Answer("Download", MainFormFixture.Ok).Wait();
         }
 
         [Fact]
@@ -41,10 +39,7 @@ namespace TelroLor.Tests
             using (var main = new MainFormFixture())
             {
                 main.LogInAsAdministrator();
-                main.Communicator.ComType = UniCommunicator.CommunicationType.UDP;
-                main.Communicator.StartCommunication(121);
-                MainFormFixture.Answer("Configuration", Ok).Wait();
-                MainFormFixture.Answer("Configuration", Ok).Wait();
+                main.Connect(121);
                 // Configured motors: no such message when the drive comes back after its reset.
                 for (int axis = 0; axis < 2; axis++)
                     Assert.Equal(0, main.Communicator.WriteParameter(0, axis, 1, 0x010101, 0f));
@@ -62,7 +57,7 @@ namespace TelroLor.Tests
 
                 Run(page, "buttonDownloadMode", true);
                 Assert.True(page.IsDownloadMode && main.Communicator.Connection == UniCommunicator.ConnectionStatus.Connected);
-                var refused = MainFormFixture.Answer("Error", Ok);
+                var refused = MainFormFixture.Answer("Error", MainFormFixture.Ok);
                 main.Click("bnMotion");
                 refused.Wait();
                 Assert.Null(UiThread.Run(() => Application.OpenForms["FormMotion"]));
@@ -77,7 +72,7 @@ namespace TelroLor.Tests
                 var confirmed = MainFormFixture.Answer("Download", Yes);
                 UiThread.Run(() => UiThread.Field<Button>(page, "buttonReset").PerformClick());
                 confirmed.Wait();
-                refused = MainFormFixture.Answer("Error", Ok);
+                refused = MainFormFixture.Answer("Error", MainFormFixture.Ok);
                 Assert.True(UiThread.Until(() =>
                 {
                     if (page.IsReboot == false)
@@ -86,7 +81,7 @@ namespace TelroLor.Tests
                     return true;
                 }));
                 refused.Wait();
-                MainFormFixture.Answer("Download", Ok).Wait();
+                MainFormFixture.Answer("Download", MainFormFixture.Ok).Wait();
                 Assert.Null(UiThread.Run(() => Application.OpenForms["FormMonitoring"]));
                 Assert.False(page.IsReboot || page.IsDownloadMode);
                 Assert.Equal(UniCommunicator.ConnectionStatus.Connected, main.Communicator.Connection);

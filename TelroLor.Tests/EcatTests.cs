@@ -6,26 +6,12 @@ namespace TelroLor.Tests
 {
     public class EcatTests
     {
-        internal static void Ok(Form box) => box.DialogResult = DialogResult.OK;
-
-        /// <summary>
-        /// Connects the fixture's communicator to the simulated drive and answers the main window's
-        /// two "not set up for motor configuration" boxes.
-        /// </summary>
-        internal static void Connect(MainFormFixture main, int netId)
-        {
-            main.Communicator.ComType = UniCommunicator.CommunicationType.UDP;
-            main.Communicator.StartCommunication(netId);
-            MainFormFixture.Answer("Configuration", Ok).Wait();
-            MainFormFixture.Answer("Configuration", Ok).Wait();
-        }
-
         [Fact]
         public void EtherCatPageShowsIdentityAndLiveStatusAndReadsRegisterAndObject()
         {
             using (var main = new MainFormFixture())
             {
-                Connect(main, 110);
+                main.Connect(110);
                 main.Click("bnEcat");
                 Form page = UiThread.Run(() => Application.OpenForms["FormEcat"]);
                 T Get<T>(string name) => UiThread.Run(() => UiThread.Field<T>(page, name));
@@ -65,11 +51,11 @@ namespace TelroLor.Tests
                 // Malformed hex is refused and the last values stay.
                 string register = Text("tbRegisterVal"), obj = Text("tbObjectVal");
                 Type("tbAddress", "zz");
-                var refused = MainFormFixture.Answer("", Ok);
+                var refused = MainFormFixture.Answer("", MainFormFixture.Ok);
                 Click("bnRegisterRead");
                 refused.Wait();
                 Type("tbIndex", "60g1");
-                refused = MainFormFixture.Answer("", Ok);
+                refused = MainFormFixture.Answer("", MainFormFixture.Ok);
                 Click("bnObjectRead");
                 refused.Wait();
                 Assert.Equal(register, Text("tbRegisterVal"));

@@ -60,6 +60,20 @@ namespace TelroLor.Tests
             });
         }
 
+        public static void Ok(Form box) => box.DialogResult = DialogResult.OK;
+
+        /// <summary>
+        /// Connects over UDP and answers the main window's warning for each axis that the new
+        /// drive has no motor configuration for.
+        /// </summary>
+        public void Connect(int netId, int unconfiguredAxes = 2)
+        {
+            Communicator.ComType = UniCommunicator.CommunicationType.UDP;
+            Communicator.StartCommunication(netId);
+            for (int i = 0; i < unconfiguredAxes; i++)
+                Answer("Configuration", Ok).Wait();
+        }
+
         public void LogInAsAdministrator()
         {
             var answered = Answer("FormLogIn", dialog =>

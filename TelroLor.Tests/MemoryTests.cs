@@ -6,8 +6,6 @@ namespace TelroLor.Tests
 {
     public class MemoryTests
     {
-        private static void Ok(Form box) => box.DialogResult = DialogResult.OK;
-
         /// <summary>
         /// Asks for the ten words at <paramref name="address"/> of the memory chosen by
         /// <paramref name="type"/> (0 CPU1, 1 CPU2, 2 CM, 3 PLC points).
@@ -36,11 +34,7 @@ namespace TelroLor.Tests
             using (var main = new MainFormFixture())
             {
                 main.LogInAsAdministrator();
-                main.Communicator.ComType = UniCommunicator.CommunicationType.UDP;
-                main.Communicator.StartCommunication(120);
-                // The new drive has no motor configured: the main window says so once per axis.
-                MainFormFixture.Answer("Configuration", Ok).Wait();
-                MainFormFixture.Answer("Configuration", Ok).Wait();
+                main.Connect(120);
 
                 main.Click("buttonSystemMemory");
                 Assert.True(UiThread.Until(() => Application.OpenForms["FormSystemMemory"] != null));
@@ -55,7 +49,7 @@ namespace TelroLor.Tests
                 // Addresses out of range are refused: the read of ten PLC points ends at 300.
                 foreach (var (type, address) in new[] { (3, "291"), (0, "-1") })
                 {
-                    var refused = MainFormFixture.Answer("Memory", Ok);
+                    var refused = MainFormFixture.Answer("Memory", MainFormFixture.Ok);
                     Request(page, type, address);
                     refused.Wait();
                     Assert.Equal("", UiThread.Run(() => Cell(page, 0, 1)));

@@ -11,18 +11,13 @@ namespace TelroLor.Tests
 {
     public class ParameterPageTests
     {
-        private static void Ok(Form box) => box.DialogResult = DialogResult.OK;
         private static void Yes(Form box) => box.DialogResult = DialogResult.Yes;
         private static void Press(Form form, string button) => UiThread.Field<Button>(form, button).PerformClick();
 
         private static MainFormFixture Connect(int netId)
         {
             var main = new MainFormFixture();
-            main.Communicator.ComType = UniCommunicator.CommunicationType.UDP;
-            main.Communicator.StartCommunication(netId);
-            // The new drive has no motor configured: the main window says so once per axis.
-            MainFormFixture.Answer("Configuration", Ok).Wait();
-            MainFormFixture.Answer("Configuration", Ok).Wait();
+            main.Connect(netId);
             return main;
         }
 
@@ -132,7 +127,7 @@ namespace TelroLor.Tests
 
                 // A value that is not a number is refused and put back; a number is kept in the
                 // working data file.
-                var refused = MainFormFixture.Answer("Error", Ok);
+                var refused = MainFormFixture.Answer("Error", MainFormFixture.Ok);
                 Edit(page, 1, "abc");
                 refused.Wait();
                 Assert.Equal("4321", Data(page, 1));
@@ -152,7 +147,7 @@ namespace TelroLor.Tests
                 });
                 UiThread.Run(() => Field<Button>(page, "bnParamDownload").PerformClick());
                 sent.Wait();
-                MainFormFixture.Answer("Download", Ok).Wait();
+                MainFormFixture.Answer("Download", MainFormFixture.Ok).Wait();
                 Assert.Equal("8192", shown);
                 Assert.Equal(8192, ReadInt(drive, 4));
 
@@ -166,12 +161,12 @@ namespace TelroLor.Tests
                 var forced = MainFormFixture.Answer("Force download", Yes);
                 UiThread.Run(() => Field<Button>(page, "bnParamForceDownload").PerformClick());
                 forced.Wait();
-                MainFormFixture.Answer("Force download", Ok).Wait();
+                MainFormFixture.Answer("Force download", MainFormFixture.Ok).Wait();
                 Assert.Equal(1111, ReadInt(drive, 4));
                 var initialized = MainFormFixture.Answer("Initialize", Yes);
                 UiThread.Run(() => Field<ToolStripButton>(page, "toolStripAxisParamButtonInitialize").PerformClick());
                 initialized.Wait();
-                MainFormFixture.Answer("Initialize", Ok).Wait();
+                MainFormFixture.Answer("Initialize", MainFormFixture.Ok).Wait();
                 Assert.Equal(10000, ReadInt(drive, 4));
                 Assert.Equal(3000f, ReadFloat(drive, 200));
             }
@@ -192,7 +187,7 @@ namespace TelroLor.Tests
                 UiThread.Run(() => Field<ToolStripButton>(page, "toolStripAxisParamButtonAddAxis").PerformClick());
                 UiThread.Run(() => Field<ToolStripButton>(page, "toolStripAxisParamButtonAddAxis").PerformClick());
                 Assert.Equal(new[] { "Axis 0", "Axis 1" }, UiThread.Run(() => Nodes(tree.Nodes)));
-                var full = MainFormFixture.Answer("Not add axis", Ok);
+                var full = MainFormFixture.Answer("Not add axis", MainFormFixture.Ok);
                 UiThread.Run(() => Field<ToolStripButton>(page, "toolStripAxisParamButtonAddAxis").PerformClick());
                 full.Wait();
 
@@ -200,7 +195,7 @@ namespace TelroLor.Tests
                 UiThread.Run(() => tree.SelectedNode = tree.Nodes[0].Nodes[0]);
                 Edit(page, 1, "2500");
                 var saved = MainFormFixture.Answer("Save parameter data file.", Choose(file));
-                var success = MainFormFixture.Answer("Success", Ok);
+                var success = MainFormFixture.Answer("Success", MainFormFixture.Ok);
                 UiThread.Run(() => Field<Button>(page, "bnParamSave").PerformClick());
                 saved.Wait();
                 success.Wait();
@@ -215,7 +210,7 @@ namespace TelroLor.Tests
                 // reach a drive that is not connected.
                 Assert.Equal("2500", Data(Open(main, "bnParameter", false), 1));
                 page = UiThread.Run(() => Application.OpenForms["FormParameter"]);
-                var notConnected = MainFormFixture.Answer("Connection", Ok);
+                var notConnected = MainFormFixture.Answer("Connection", MainFormFixture.Ok);
                 UiThread.Run(() => Field<Button>(page, "bnParamUpload").PerformClick());
                 notConnected.Wait();
             }
@@ -241,7 +236,7 @@ namespace TelroLor.Tests
                 var sent = MainFormFixture.Answer("FormParameterChangeHistory", dialog => Press(dialog, "bnParamChangeHistoryDownload"));
                 UiThread.Run(() => Field<Button>(page, "bnParamDownload").PerformClick());
                 sent.Wait();
-                MainFormFixture.Answer("Download", Ok).Wait();
+                MainFormFixture.Answer("Download", MainFormFixture.Ok).Wait();
                 Assert.Equal(12.5f, ReadFloat(drive, 300));
             }
         }
