@@ -83,6 +83,12 @@ namespace SelriVik.Tests
             Assert.True(TestWait.Until(() => uc.Connection == ConnectionStatus.Connected));
             Assert.Equal(-1, uc.StartCommunication(17));
             uc.StopCommunication();
+
+            // No drive answers at network ID 300: the session thread gives up and leaves the
+            // connection as it was.
+            Assert.Equal(0, uc.StartCommunication(300));
+            Assert.True(TestWait.Until(() => uc.SessionThread == null));
+            Assert.Equal(ConnectionStatus.Disconnected, uc.Connection);
         }
     }
 }
