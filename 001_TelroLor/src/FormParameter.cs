@@ -193,11 +193,12 @@ namespace TelroLor
         private DelegateSelectPropNodeInTreeView delegateSelectPropNodeInTreeView = null;
 
         /// <summary>
-        /// Same marshalling rule as InvokeSetWaitCursor, keyed on the tree's own InvokeRequired.
+        /// Same marshalling rule as InvokeSetWaitCursor, keyed on the form's InvokeRequired: a tree on
+        /// a tab not yet shown has no handle, and Mono then reports false for it on any thread.
         /// </summary>
         private void InvokeClearNodesFromTreeView(TreeView treeParameter)
         {
-            if (treeParameter.InvokeRequired && IsHandleCreated)
+            if (InvokeRequired && IsHandleCreated)
             {
                 this.Invoke(delegateClearNodesFromTreeView, treeParameter);
             }
@@ -327,7 +328,7 @@ namespace TelroLor
 
         private void InvokeAddNodesFromListToTreeView(bool isAxisParam)
         {
-            if (treeViewAxisParam.InvokeRequired && IsHandleCreated)
+            if (InvokeRequired && IsHandleCreated)
             {
                 this.Invoke(delegateAddNodesFromListToTreeView, isAxisParam);
             }
@@ -382,7 +383,7 @@ namespace TelroLor
                 treeParameter = treeViewCommonParam;
             }
 
-            if (treeParameter.InvokeRequired && IsHandleCreated)
+            if (InvokeRequired && IsHandleCreated)
             {
                 this.Invoke(delegateSelectPropNodeInTreeView, treeParameter, axisIdx, propIdx);
             }
