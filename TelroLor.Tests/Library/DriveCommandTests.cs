@@ -42,12 +42,6 @@ namespace SelriVik.Tests
             return uc;
         }
 
-        private static void AssertMoveDone(UniCommunicator uc, int axis)
-        {
-            bool done = false;
-            Assert.True(TestWait.Until(() => uc.GetMotionDone(axis, ref done) == 0 && done));
-        }
-
         private static void Near(int expected, int actual, int tolerance = 100)
         {
             Assert.InRange(actual, expected - tolerance, expected + tolerance);
@@ -77,7 +71,7 @@ namespace SelriVik.Tests
 
             Assert.Equal(0, uc.SlowStop(1, 100));
 
-            AssertMoveDone(uc, 1);
+            TestWait.AssertMoveDone(uc, 1);
             Assert.True(TestWait.Until(() => uc.AxisData[1].RequestMotionStatus() == 0 && !uc.AxisData[1].Moving && uc.AxisData[1].CommandVelocity == 0));
         }
 
@@ -88,7 +82,7 @@ namespace SelriVik.Tests
 
             Assert.Equal(0, uc.MoveLine(20000, 100, 100, 0, 0, 3000, 4000, 0));
             Assert.True(TestWait.Until(() => uc.AxisData[0].CommandPosition == 3000 && uc.AxisData[1].CommandPosition == 4000));
-            AssertMoveDone(uc, 0);
+            TestWait.AssertMoveDone(uc, 0);
 
             // A quarter turn counterclockwise about the origin.
             Assert.Equal(0, uc.MoveArcAngle(20000, 100, 100, 0, 0, 0, 0, 90, 0));
@@ -100,7 +94,7 @@ namespace SelriVik.Tests
         {
             var uc = ConnectServoOn(23, 0);
             Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 5000, 0));
-            AssertMoveDone(uc, 0);
+            TestWait.AssertMoveDone(uc, 0);
 
             // Search the rising edge of the home switch in the negative direction, then shift 500 and call it 100.
             Assert.Equal(0, uc.RemoveAllHomingStep(0));
@@ -124,7 +118,7 @@ namespace SelriVik.Tests
         {
             var uc = ConnectServoOn(24, 0);
             Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 7000, 0));
-            AssertMoveDone(uc, 0);
+            TestWait.AssertMoveDone(uc, 0);
 
             Assert.Equal(0, uc.StartHomingMethodEx(0, 19, 20000, 50, 50, 5000, 50, 50, 250, false, false));
 
@@ -159,7 +153,7 @@ namespace SelriVik.Tests
             Assert.Equal(0, uc.StartTouchProbe(0, 0, 4, 0));
 
             Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 25000, 0));
-            AssertMoveDone(uc, 0);
+            TestWait.AssertMoveDone(uc, 0);
 
             Assert.True(TestWait.Until(() => uc.AxisData[0].RequestTouchProbePosition() == 0 && uc.AxisData[0].MotorIndexLatchPosition[0] > 15000));
             Near(10000, uc.AxisData[0].MotorIndexFirstLatchPosition[0]);
@@ -176,7 +170,7 @@ namespace SelriVik.Tests
 
             // One trigger every 1000 pulses of travel.
             Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 10000, 0));
-            AssertMoveDone(uc, 0);
+            TestWait.AssertMoveDone(uc, 0);
             Assert.True(TestWait.Until(() => uc.AxisData[0].RequestTriggerCount() == 0 && uc.AxisData[0].TriggerCount == 10));
             Assert.Equal(0, uc.ResetTrigger(0));
             Assert.True(TestWait.Until(() => uc.AxisData[0].RequestTriggerCount() == 0 && uc.AxisData[0].TriggerCount == 0));

@@ -31,12 +31,6 @@ namespace SelriVik.Tests
             return _mc;
         }
 
-        private static void AssertMoveDone(UniMessageClient mc, int axis)
-        {
-            bool done = false;
-            Assert.True(TestWait.Until(() => mc.GetMotionDone(axis, ref done) == 0 && done));
-        }
-
         [Fact]
         public void ConnectsChecksReconnectsAndDisconnects()
         {
@@ -67,7 +61,7 @@ namespace SelriVik.Tests
             Assert.True(on);
 
             Assert.Equal(0, mc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 4000, 0));
-            AssertMoveDone(mc, 0);
+            TestWait.AssertMoveDone(mc, 0);
             int position = 0;
             Assert.Equal(0, mc.GetCommandPosition(0, ref position));
             Assert.Equal(4000, position);
@@ -110,7 +104,7 @@ namespace SelriVik.Tests
         {
             var mc = Connect(52, 1);
             Assert.Equal(0, mc.MoveTrapezoidal(1, 20000, 50, 50, 0, 0, 5000, 0));
-            AssertMoveDone(mc, 1);
+            TestWait.AssertMoveDone(mc, 1);
             Assert.Equal(0, mc.RemoveAllHomingStep(1));
             Assert.Equal(0, mc.AddHomingStep(1, 0, 20000, 50, 50, 0, 0, 0, 1, 0, 1, 0));
             Assert.Equal(0, mc.SetHomingShift(1, false, 0, 0, 0, 0, 0, 0));
@@ -127,7 +121,7 @@ namespace SelriVik.Tests
             bool repeating = true;
             int cycles = 0;
             Assert.True(TestWait.Until(() => mc.GetRepeatStatus(1, ref repeating, ref cycles) == 0 && !repeating && cycles == 3));
-            AssertMoveDone(mc, 1);
+            TestWait.AssertMoveDone(mc, 1);
             Assert.Equal(0, mc.GetCommandPosition(1, ref position));
             Assert.Equal(2700, position);
         }

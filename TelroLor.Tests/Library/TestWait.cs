@@ -20,5 +20,14 @@ namespace SelriVik.Tests
             }
             return true;
         }
+
+        /// <summary>
+        /// Asserts that the axis's move ends, through either client of the drive.
+        /// </summary>
+        public static void AssertMoveDone(UniDevice device, int axis)
+        {
+            bool done = false;
+            Xunit.Assert.True(Until(() => device.GetMotionDone(axis, ref done) == 0 && done));
+        }
     }
 }
