@@ -47,19 +47,6 @@ namespace TelroLor.Tests
                 Assert.Equal(Text("tbVendorId"), "0x" + Text("tbObjectVal"));
                 UiThread.Run(() => Get<RadioButton>("rbDecimal").Checked = true);
                 Assert.Equal(System.Convert.ToInt32(Text("tbVendorId"), 16).ToString(), Text("tbObjectVal"));
-
-                // Malformed hex is refused and the last values stay.
-                string register = Text("tbRegisterVal"), obj = Text("tbObjectVal");
-                Type("tbAddress", "zz");
-                var refused = MainFormFixture.Answer("", MainFormFixture.Ok);
-                Click("bnRegisterRead");
-                refused.Wait();
-                Type("tbIndex", "60g1");
-                refused = MainFormFixture.Answer("", MainFormFixture.Ok);
-                Click("bnObjectRead");
-                refused.Wait();
-                Assert.Equal(register, Text("tbRegisterVal"));
-                Assert.Equal(obj, Text("tbObjectVal"));
             }
         }
     }

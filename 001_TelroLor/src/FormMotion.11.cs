@@ -329,12 +329,12 @@ namespace TelroLor
                         switch (e.ColumnIndex) // Move Direction
                         {
                             case 9:
-                                nDirection = 0;
+                                nDirection = (int)DirectionDefine.Opposite;
                                 break;
                             // The outer check limits columns to 9 and 10, so this default branch
                             // is column 10 (forward), and column 9 is the opposite direction.
                             default:
-                                nDirection = 1;
+                                nDirection = (int)DirectionDefine.Forward;
                                 break;
                         }
 
@@ -603,7 +603,7 @@ namespace TelroLor
                     // maps to DirectionDefine.Opposite.
                     nValueRotation = 1;
                     if (gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[11].Value.ToString().Equals("CCW"))
-                        nValueRotation = 0;
+                        nValueRotation = (int)DirectionDefine.Opposite;
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[12].Value.ToString(), out nResult))
                     {

@@ -368,6 +368,12 @@ namespace TelroLor
             TouchProbeOperation = 6
         }
 
+        private enum DirectionDefine
+        {
+            Opposite = 0,
+            Forward = 1
+        }
+
         private enum GridRowIndexMoveInterpolation
         {
             Line = 0,

@@ -83,14 +83,14 @@ namespace TelroLor
             //count
             xmlElement_Count = xmlDoc.CreateElement("Count");
             // Count is AxisCount here and is repeated in each section. Every grid read in this
-            // loop must have at least AxisCount rows, or Rows[i] throws. A cell whose Value is
+            // loop must have at least AxisCount * 2 rows, or Rows[i] throws. A cell whose Value is
             // null makes ToString throw, and that exception is not caught.
             xmlElement_Count.InnerText = UniCommunicator.AxisCount.ToString();
             xmlElement_Move.AppendChild(xmlElement_Count);
             for (int i = 0; i < UniCommunicator.AxisCount * 2; i++)
             {
                 // Axis elements are told apart only by the index in their name (Axis0, Axis1,
-                // ...), one a grid row: the RUN and OVERRIDE rows of each axis.
+                // ...), so a reader has to look them up by the same names.
                 xmlElement_Axis = xmlDoc.CreateElement("Axis" + i);
 
                 xmlElement_Velocity = xmlDoc.CreateElement("Velocity");

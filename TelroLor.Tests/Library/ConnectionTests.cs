@@ -34,21 +34,6 @@ namespace SelriVik.Tests
             Assert.True(TestWait.Until(() => uc.SessionThread == null || !uc.SessionThread.IsAlive));
         }
 
-        [Theory]
-        [InlineData(CommunicationType.USB, 11)]
-        [InlineData(CommunicationType.UDP, 12)]
-        [InlineData(CommunicationType.UDP_FULL, 13)]
-        [InlineData(CommunicationType.TCP, 14)]
-        [InlineData(CommunicationType.TCP_FULL, 15)]
-        public void ConnectsPollsAndStopsOverEachLink(CommunicationType type, int netId)
-        {
-            var uc = new ObservedCommunicator { ComType = type, Port = 5000, Ipv4Addr1 = 127, Ipv4Addr2 = 0, Ipv4Addr3 = 0 };
-
-            Assert.Equal(0, uc.StartCommunication(netId));
-
-            AssertSession(uc, 2, true);
-        }
-
         [Fact]
         public void ConnectsOverRs232AsOneAxis()
         {

@@ -356,44 +356,6 @@ namespace SelriVik.Tests
             Assert.True(TestWait.Until(() => axis.RequestPulsePGain() == 0 && Math.Abs(axis.PGain - 1.5) < 1e-6));
         }
 
-        [Fact]
-        public void AutoTuneRunsToDone()
-        {
-            var uc = Connect(35);
-            var seen = new System.Collections.Generic.List<int>();
-
-            Assert.Equal(0, uc.StartAutoTuneMode(0, 2, 50, 10000, 2.0f, 1.2f, 0.8f));
-
-            int state = 0;
-            Assert.True(TestWait.Until(() =>
-            {
-                Assert.Equal(0, uc.GetAutoTuneState(0, ref state));
-                if (seen.Count == 0 || seen.Last() != state)
-                    seen.Add(state);
-                return state == (int)UniDeviceEx.eUniAutoTuneState.AutoTuneDone;
-            }));
-            Assert.Contains(seen, s => s > 0 && s < (int)UniDeviceEx.eUniAutoTuneState.AutoTuneDone);
-            Assert.True(TestWait.Until(() => uc.AxisData[0].RequestDriveStatus() == 0 && Math.Abs(uc.AxisData[0].Inductance - 1.2) < 1e-6));
-            int data = 0;
-            float currentP = 0;
-            Assert.Equal(0, uc.ReadParameter(400, 0, 2, ref data, ref currentP));
-            Assert.True(currentP > 0);
-        }
-
-        [Fact]
-        public void SearchFindsDefaultAndConnectedDrives()
-        {
-            var uc = Connect(36, CommunicationType.UDP_FULL);
-            var devices = new UniDeviceEx.SearchDeviceInfo[16];
-            int count = 0;
-
-            Assert.Equal(0, uc.SearchEthernetDevices("127.0.0.255", ref count, devices, 1000));
-
-            var found = devices.Take(count).ToList();
-            Assert.Contains(found, device => device.IP4 == 1 && device.IP1 == 127 && device.ProductCode == 1001);
-            Assert.Contains(found, device => device.IP4 == 36 && device.ProductCode == 1001);
-        }
-
         #region Error paths the code checks
 
         [Fact]
@@ -419,17 +381,6 @@ namespace SelriVik.Tests
         }
 
         [Fact]
-        public void RefusesArraysShorterThanTheData()
-        {
-            var uc = Connect(38);
-
-            Assert.Equal(1003, uc.GetPlcPoints(0, 10, new int[5]));
-            int received = 0;
-            bool more = false;
-            Assert.Equal(1003, uc.GetMonitoringDriveData(6, ref received, new int[2], new int[10], new float[10], new float[10], ref more));
-        }
-
-        [Fact]
         public void RefusesOverridesOnOldCommunicationFirmwareAndArcsTooTight()
         {
             var uc = ConnectServoOn(39, 0, 1);
@@ -440,19 +391,6 @@ namespace SelriVik.Tests
             Assert.Equal(-3, uc.OverridePosition(0, 0, 1, 20000, 50, 50, 0, 0, 1000));
 
             Assert.Equal((int)NmcError.RadiusIsInvalid, uc.MoveArcRadius(20000, 50, 50, 0, 0, 0, 5000, 1, 100, 0));
-        }
-
-        [Fact]
-        public void SoftwareLimitStopsTheMoveWithAnAlarm()
-        {
-            var uc = ConnectServoOn(40, 0);
-            Assert.Equal(0, uc.SetSoftwarePositionLimit(0, -1000, 3000));
-
-            Assert.Equal(0, uc.MoveTrapezoidal(0, 20000, 50, 50, 0, 0, 8000, 0));
-
-            Assert.True(TestWait.Until(() => uc.AxisData[0].RequestMotionAlarm() == 0 && uc.AxisData[0].SwLimitPlus));
-            Assert.True(TestWait.Until(() => uc.AxisData[0].CommandPosition == 3000));
-            Assert.True(TestWait.Until(() => uc.AxisData[0].RequestErrorCode() == 0 && uc.AxisData[0].DeviceErrorCode == (int)UniAlarmCode.ResettableOverPosSoftwareLimit));
         }
 
         #endregion

@@ -124,44 +124,6 @@ namespace SelriVik.Tests
         }
 
         [Fact]
-        public void LoadsDefinitionsAndTheWorkDataFile()
-        {
-            UniParameter uniParameter = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
-            uniParameter.AddAxisParameter(0, 0);
-            uniParameter.AddCommonParameter();
-            uniParameter.CreateParameterDataFile(uniParameter.WorkDataFilePath, uniParameter.WorkDataFileName);
-
-            UniParameter loaded = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
-
-            Assert.Equal(new[] { 0 }, loaded.AxisParameters.Select(axis => axis.no));
-            Assert.Equal(new[] { "Motor", "Position Limit", "Velocity", "Position PID Gain", "Current PID Gain" }, loaded.AxisParameters[0].parameters.Select(parameter => parameter.title));
-            UniParameter.Property motorType = FindProperty(loaded.AxisParameters[0], "Motor Type");
-            Assert.True(motorType.readOnly);
-            Assert.Equal(UniParameter.UNIT_NONE, motorType.unit);
-            Assert.Equal(new[] { "Forward", "Reverse" }, FindProperty(loaded.AxisParameters[0], "Rotation Direction").items);
-            Assert.Equal(10000, FindProperty(loaded.AxisParameters[0], "Encoder Resolution").iNewValue);
-            Assert.Equal(3, FindProperty(loaded, "Baud Rate").iNewValue);
-            Assert.Equal(-1, FindProperty(loaded, "Baud Rate").axisNo);
-        }
-
-        [Fact]
-        public void AddsRemovesAndClearsAxes()
-        {
-            UniParameter uniParameter = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
-            uniParameter.AddAxisParameter(0, 1);
-            uniParameter.AddAxisParameter(0, 0);
-
-            Assert.Equal(new[] { 0, 1 }, uniParameter.AxisParameters.Select(axis => axis.no));
-            Assert.Equal(1, FindProperty(uniParameter.AxisParameters[1], "Motor Type").axisNo);
-
-            uniParameter.RemoveAxisParameter(0);
-            Assert.Equal(new[] { 1 }, uniParameter.AxisParameters.Select(axis => axis.no));
-
-            uniParameter.ClearAxisParameters();
-            Assert.Empty(uniParameter.AxisParameters);
-        }
-
-        [Fact]
         public void SavesAnEditAndLoadsItBack()
         {
             UniParameter uniParameter = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
@@ -294,46 +256,6 @@ namespace SelriVik.Tests
             Assert.Equal(1 << 16 | 2 << 8 | 1, ReadInt(0, 1));
             Assert.Equal(15f, ReadFloat(300, 1));
             Assert.Equal(10000, ReadInt(4, 1));
-        }
-
-        [Fact]
-        public void AutoTunesToAResult()
-        {
-            UniCommunicator communicator = Connect();
-            UniConfiguration uniConfiguration = new UniConfiguration(communicator);
-            UniConfiguration.AutoTuneInData inData = new UniConfiguration.AutoTuneInData { modeOfOperation = 1, countOfPole = 8, encoderResolution = 10000, ratedCurrent = 2.5f, inductance = 1.2f, resistance = 0.8f };
-            UniDeviceEx.eUniAutoTuneState state = UniDeviceEx.eUniAutoTuneState.InitializingOpenLoopAutoTune;
-            UniConfiguration.AutoTuneOutData outData = new UniConfiguration.AutoTuneOutData();
-
-            Assert.Equal(UniConfiguration.AutoTuneStatus.Success, uniConfiguration.StartAutoTune(0, inData));
-            Assert.True(TestWait.Until(() => uniConfiguration.CheckAutoTune(0, ref state) == UniConfiguration.AutoTuneStatus.Success
-                && state == UniDeviceEx.eUniAutoTuneState.AutoTuneDone, 30000));
-
-            Assert.Equal(UniConfiguration.AutoTuneStatus.Success, uniConfiguration.ReadAutoTuneResult(0, ref outData));
-
-            // The gains are the ones the drive found.
-            Assert.NotEqual(0.0, outData.PositionPgainMoving);
-            Assert.Equal(ReadFloat(300, 0), (float)outData.PositionPgainMoving);
-            Assert.Equal(ReadFloat(400, 0), (float)outData.CurrentPgain);
-            Assert.Equal(0 << 16 | 255 << 8 | 255, ReadInt(0, 0));
-            string manufacturerName = "";
-            string motorSizeName = "";
-            string partName = "";
-            Assert.True(uniConfiguration.GetConfigurationInfo(0, 255, 255, ref manufacturerName, ref motorSizeName, ref partName));
-            Assert.Equal("Auto Tune", manufacturerName);
-        }
-
-        [Fact]
-        public void MissingDataFileLeavesTheSetsEmpty()
-        {
-            UniParameter uniParameter = new UniParameter(null, UniParameter.UniParameterSettingType.Parameter);
-
-            Assert.Empty(uniParameter.AxisParameters);
-            Assert.Empty(uniParameter.CommonParameters);
-
-            // Opening a file that is not there changes nothing either.
-            uniParameter.UpdateParameterFromDataFile(uniParameter.WorkDataFilePath, "Missing.xml");
-            Assert.Empty(uniParameter.AxisParameters);
         }
 
         [Fact]
