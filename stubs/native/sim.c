@@ -696,7 +696,8 @@ int eUniGetMotionStatus(int net, int k, int *s)
 }
 
 int eUniGetMotionAlarm(int net, int k, int *alarm) { AXV(net, k); *alarm = a->mbits; return leave(OK); }
-int eUniGetMotionDone(int net, int k, int *done) { AXV(net, k); *done = !busy(a); return leave(OK); }
+/* Done once the profile has ended and the actual position has caught up with the command. */
+int eUniGetMotionDone(int net, int k, int *done) { AXV(net, k); *done = !busy(a) && lact(a) == lcmd(a); return leave(OK); }
 int eUniGetConfiguration(int net, int k, int *c) { AXV(net, k); c[0] = config(d, k); c[1] = 0; return leave(OK); }
 int eUniGetCommandRpm(int net, int k, float *v) { AXV(net, k); *v = a->m.v * 60 / ENC; return leave(OK); }
 int eUniGetMotorRpm(int net, int k, float *v) { AXV(net, k); *v = a->actv * 60 / ENC; return leave(OK); }
@@ -1303,7 +1304,7 @@ static int flash(int net, int r, int address, int length, unsigned char *w, int 
 {
   DRV(net);
   if (!d->flash[r]) memset(d->flash[r] = malloc(FLASH_N), 0xFF, FLASH_N);
-  if (address < 0 || length < 0 || address + length > FLASH_N) return leave(E_ARG);
+  if (address < 0 || length < 0 || address + (erase ? 1 : length) > FLASH_N) return leave(E_ARG);
   if ((erase || w) && !d->osmode) return leave(E_READY);
   if (erase) memset(d->flash[r] + address / SECTOR * SECTOR, 0xFF, SECTOR);
   for (int i = 0; i < length; i++)
