@@ -18,9 +18,9 @@ namespace TelroLor.Tests
         public UniCommunicator Communicator { get; }
         public MainForm Form { get; }
 
-        public MainFormFixture()
+        public MainFormFixture(UniCommunicator communicator = null)
         {
-            Communicator = new UniCommunicator();
+            Communicator = communicator ?? new UniCommunicator();
             Form = UiThread.Run(() =>
             {
                 var form = new MainForm(Communicator);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using EMotionProjectWizard;
 using SelriVik;
 using Xunit;
 
@@ -165,8 +166,74 @@ namespace TelroLor.Tests
                 main.Click("bnMonitoring");
                 Rebuilt("FormMonitoring", () => main.Click("buttonSearchDeviceRight"));
                 Assert.Equal(Found()[next], main.Communicator.NetID.ToString());
+
+                // The Parameter page is loaded again from the device picked in the list, after one
+                // question (a pick changes the selection and commits it).
+                void FromDevice(Form dialog)
+                {
+                    UiThread.Field<RadioButton>(dialog, "radioButtonDevice").Checked = true;
+                    UiThread.Field<Button>(dialog, "buttonOk").PerformClick();
+                }
+                string EncoderResolution() => UiThread.Run(() => (string)UiThread.Field<DataGridView>(Page("FormParameter"), "gridAxisParamProps").Rows[1].Cells[2].Value);
+                Assert.Equal(0, main.Communicator.WriteParameter(4, 0, 1, 4321, 0f));
+                var asked = MainFormFixture.Answer("FormParameterLoadMetod", FromDevice);
+                main.Click("bnParameter");
+                asked.Wait();
+                Assert.Equal("4321", EncoderResolution());
+                object other = UiThread.Run(() => list.Items.Cast<object>().First(item => item.ToString() != main.Communicator.NetID.ToString()));
+                Rebuilt("FormParameter", () =>
+                {
+                    asked = MainFormFixture.Answer("FormParameterLoadMetod", FromDevice);
+                    var picked = Task.Run(() => UiThread.Run(() =>
+                    {
+                        list.SelectedItem = other;
+                        UiThread.Call(list, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    }));
+                    asked.Wait();
+                    bool once = picked.Wait(5000);
+                    if (!once)
+                        MainFormFixture.Answer("FormParameterLoadMetod", dialog => dialog.DialogResult = DialogResult.Cancel).Wait();
+                    Assert.True(once, "asked again for the same device");
+                });
+                int data = 0;
+                float fdata = 0f;
+                Assert.Equal(0, main.Communicator.ReadParameter(4, 0, 1, ref data, ref fdata));
+                Assert.Equal(data.ToString(), EncoderResolution());
+                Assert.NotEqual("4321", EncoderResolution());
             }
             Environment.SetEnvironmentVariable("SIMDRIVE_DEVICES", null);
+        }
+
+        [Fact]
+        public void StartedFromAProjectTheWindowNamesTheDeviceAndConnectsThroughTheRuntime()
+        {
+            EMotionProjectCommon.IsExternal = true;
+            EMotionProjectCommon.DeviceName = "device";
+            try
+            {
+                // As Program.Main starts it from a project.
+                using (var main = new MainFormFixture(new UniCommunicator("TelroLor", EMotionProjectCommon.DeviceName)))
+                {
+                    Assert.EndsWith(" - device", UiThread.Run(() => main.Form.Text));
+                    main.Click("bnConnect");
+                    UiThread.Run(() =>
+                    {
+                        Form page = Application.OpenForms["FormConnection"];
+                        UiThread.Field<ComboBox>(page, "comboBoxComType").SelectedItem = UniCommunicator.CommunicationType.Runtime;
+                        UiThread.Field<TextBox>(page, "textBoxNetId").Text = "130";
+                        UiThread.Field<Button>(page, "buttonConnect").PerformClick();
+                    });
+                    WaitConnected(main);
+                    Assert.True(UiThread.Until(() => Status(main) == "Connected to device"));
+                    Assert.Equal(0, main.Communicator.SetCommandPosition(1, 4321));
+                    Assert.True(UiThread.Until(() => main.Communicator.AxisData[1].CommandPosition == 4321));
+                }
+            }
+            finally
+            {
+                EMotionProjectCommon.IsExternal = false;
+                EMotionProjectCommon.DeviceName = "";
+            }
         }
 
         [Fact]

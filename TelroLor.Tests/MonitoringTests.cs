@@ -261,10 +261,12 @@ namespace TelroLor.Tests
                 Func<string> progress = () => Get<Label>(page, "lbMonitoringMotionProgress").Text;
                 Click(page, "bnTabMotion");
 
-                // Stopped before the axis moves, monitoring ends without samples.
+                // Stopped before the axis moves, monitoring ends at once without samples.
                 Click(page, "bnStartMonitoringMotion");
                 Assert.True(UiThread.Until(() => progress() == "Waiting to move axis..."));
+                var stopping = System.Diagnostics.Stopwatch.StartNew();
                 Click(page, "bnStopMonitoringMotion");
+                Assert.InRange(stopping.ElapsedMilliseconds, 0, 1500);
                 Assert.True(UiThread.Until(() => Get<Button>(page, "bnStartMonitoringMotion").Enabled && !Get<Button>(page, "bnStopMonitoringMotion").Enabled && progress() != "Waiting to move axis..."));
 
                 Click(page, "bnStartMonitoringMotion");

@@ -82,6 +82,20 @@ namespace TelroLor.Tests
         }
 
         [Fact]
+        public void SerialSessionHidesTheDrivePagesAndALaterSessionShowsThemAgain()
+        {
+            Form connection = ConnectAndOpen("bnConnect", "FormConnection");
+            string[] pages = { "buttonConfiguration", "bnMonitoring", "bnTuning", "buttonSystemMemory", "bnEcat", "bnAlarm" };
+            Assert.True(UiThread.Until(() => pages.All(button => !UiThread.Field<Button>(_main.Form, button).Visible)
+                && UiThread.Field<Button>(connection, "buttonDisconnect").Enabled));
+
+            UiThread.Run(() => UiThread.Field<Button>(connection, "buttonDisconnect").PerformClick());
+            Assert.True(UiThread.Until(() => UiThread.Field<ToolStripStatusLabel>(_main.Form, "toolStripStatusLabelConnection").Text == "Disconnected"));
+            _main.Connect(131);
+            Assert.True(UiThread.Until(() => pages.All(button => UiThread.Field<Button>(_main.Form, button).Visible)));
+        }
+
+        [Fact]
         public void ParameterPageReadsWritesAndInitializesThePulseParameters()
         {
             Form page = ConnectAndOpen("bnParameter", "FormParameterRS232");

@@ -470,6 +470,7 @@ namespace TelroLor
 				for ( iSleepCount = 0;iSleepCount < 3000; iSleepCount++ )
 				{
 					if ( _threadMotionMonitoringEndFlag == true ) { break; }
+					Application.DoEvents( );
 					Thread.Sleep( 1 );
 				}
 				if ( iSleepCount >= 3000 && _threadMotionMonitoringEndFlag == false )

@@ -242,7 +242,6 @@ namespace TelroLor
             this.comboBoxSearchDevice.Size = new System.Drawing.Size(59, 23);
             this.comboBoxSearchDevice.TabIndex = 1;
             this.comboBoxSearchDevice.SelectedIndexChanged += new System.EventHandler(this.comboBoxSearchDevice_SelectedIndexChanged);
-            this.comboBoxSearchDevice.SelectionChangeCommitted += new System.EventHandler(this.comboBoxSearchDevice_SelectedIndexChanged);
             // 
             // buttonSearchDeviceRight
             // 

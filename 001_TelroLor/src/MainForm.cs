@@ -513,7 +513,7 @@ namespace TelroLor
 
             this.flagMotion = false;
             this.flagMonitoring = false;
-            this.flagParameters = false;
+            this.flagParameters = true;
             this.flagDownload = false;
 
             UniCommunicator.ConfigurationTab = false;
@@ -774,6 +774,16 @@ namespace TelroLor
             {
                 case UniCommunicator.ConnectionStatus.Connected:
                     {
+                        if (UniCommunicator.ComType != UniCommunicator.CommunicationType.RS232)
+                        {
+                            buttonConfiguration.Visible = true;
+                            bnMonitoring.Visible = true;
+                            bnTuning.Visible = AdministratorMode;
+                            buttonSystemMemory.Visible = AdministratorMode;
+                            bnEcat.Visible = true;
+                            bnAlarm.Visible = true;
+                        }
+
                         if (UniCommunicator.ComType == UniCommunicator.CommunicationType.USB)
                         {
                             toolStripStatusLabelConnection.Text = "Connected to USB";

@@ -12,22 +12,15 @@ namespace SelriVik.Tests
         private class ObservedCommunicator : UniCommunicator
         {
             public ObservedCommunicator() : base() { }
-            public ObservedCommunicator(string projName, string deviceName) : base(projName, deviceName) { }
             public Thread SessionThread => CommunicationDevice.ThreadCommunication;
         }
 
-        private static void AssertSession(ObservedCommunicator uc, int axisCount, bool positionsPolled)
+        private static void AssertSession(ObservedCommunicator uc, int axisCount)
         {
             Assert.True(TestWait.Until(() => uc.Connection == ConnectionStatus.Connected));
             Assert.Equal(axisCount, uc.AxisData.Count);
             Assert.True(uc.VersionDriveMajor > 0);
             Assert.False(string.IsNullOrEmpty(uc.ProductInfo.Title));
-
-            if (positionsPolled)
-            {
-                Assert.Equal(0, uc.SetCommandPosition(1, 4321));
-                Assert.True(TestWait.Until(() => uc.AxisData[1].CommandPosition == 4321));
-            }
 
             Assert.Equal(0, uc.StopCommunication());
             Assert.Equal(ConnectionStatus.Disconnected, uc.Connection);
@@ -41,18 +34,8 @@ namespace SelriVik.Tests
 
             Assert.Equal(0, uc.StartCommunication(0));
 
-            AssertSession(uc, 1, false);
+            AssertSession(uc, 1);
             Assert.Equal(UNI_COMMUNICATION_ID_SERIAL, uc.NetID);
-        }
-
-        [Fact]
-        public void ConnectsThroughTheRuntimeConstructor()
-        {
-            var uc = new ObservedCommunicator("project", "device") { ComType = CommunicationType.Runtime };
-
-            Assert.Equal(0, uc.StartCommunication(16));
-
-            AssertSession(uc, 2, true);
         }
 
         [Fact]

@@ -2,6 +2,7 @@
 // ships with), which is not available here. It holds only the members the program and its library
 // use: the workspace settings, the product table that knows the simulated drive, and two enums.
 
+using System;
 using System.IO;
 using System.Reflection;
 
@@ -22,13 +23,14 @@ namespace EMotionProjectWizard
     }
 
     /// <summary>
-    /// Run as a stand-alone program by default. WorkspacePath ends in the separator; callers append
-    /// backslash paths such as "Config\\".
+    /// Run as a stand-alone program by default; the environment variable SIMDRIVE_PROJECT_DEVICE
+    /// starts it as a project's runtime program for the device it names. WorkspacePath ends in the
+    /// separator; callers append backslash paths such as "Config\\".
     /// </summary>
     public static class EMotionProjectCommon
     {
-        public static bool IsExternal { get; set; } = false;
-        public static string DeviceName { get; set; } = "";
+        public static bool IsExternal { get; set; } = Environment.GetEnvironmentVariable("SIMDRIVE_PROJECT_DEVICE") != null;
+        public static string DeviceName { get; set; } = Environment.GetEnvironmentVariable("SIMDRIVE_PROJECT_DEVICE") ?? "";
         public static string WorkspacePath { get; set; } = Directory.GetCurrentDirectory() + "\\Workspace\\" + Assembly.GetEntryAssembly()?.GetName().Name + "\\";
     }
 
