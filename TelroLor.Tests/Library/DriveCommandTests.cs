@@ -381,6 +381,17 @@ namespace SelriVik.Tests
         }
 
         [Fact]
+        public void RefusesArraysShorterThanTheData()
+        {
+            var uc = Connect(38);
+
+            Assert.Equal(1003, uc.GetPlcPoints(0, 10, new int[5]));
+            int received = 0;
+            bool more = false;
+            Assert.Equal(1003, uc.GetMonitoringDriveData(6, ref received, new int[2], new int[10], new float[10], new float[10], ref more));
+        }
+
+        [Fact]
         public void RefusesOverridesOnOldCommunicationFirmwareAndArcsTooTight()
         {
             var uc = ConnectServoOn(39, 0, 1);
