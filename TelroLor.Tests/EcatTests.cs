@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using SelriVik;
 using Xunit;
@@ -36,6 +38,17 @@ namespace TelroLor.Tests
                 UiThread.Run(() => Get<TabControl>("tabEcatAxis").SelectedIndex = 1);
                 Assert.True(UiThread.Until(() => Text("tbErrorCode1") == string.Format("0x{0:X4}", (int)UniAlarmCode.ResettableSafetyFunctionErr)
                     && Get<CheckBox>("cbSW1_4").ImageIndex == 1 && Get<CheckBox>("cbSto1_1").ImageIndex == 0));
+
+                // An address that is not hex is answered with a message.
+                var wrong = Task.Run(() =>
+                {
+                    Form box = null;
+                    Assert.True(UiThread.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")) != null));
+                    UiThread.Run(() => box.Close());
+                });
+                Type("tbAddress", "1G");
+                Click("bnRegisterRead");
+                wrong.Wait();
 
                 // The alias register and the vendor ID object read again by hand, in hex then decimal.
                 Type("tbAddress", "12");

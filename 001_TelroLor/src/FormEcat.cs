@@ -435,9 +435,18 @@ namespace TelroLor
             else
             {
                 // The address is parsed as hexadecimal, with or without a 0x prefix. Text that is
-                // not hex throws FormatException here, before any read. On a nonzero result,
-                // _regRst and the box keep their previous contents.
-                int address = Convert.ToInt32(tbAddress.Text, 16);
+                // not hex or out of range shows a message here, before any read. On a nonzero
+                // result, _regRst and the box keep their previous contents.
+                int address;
+                try
+                {
+                    address = Convert.ToInt32(tbAddress.Text, 16);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Wrong number. Please enter the correct address");
+                    return;
+                }
                 int register_val = 0;
                 int res = UniCommunicator.EcatReadEscRegister(address, ref register_val);
                 if (res == 0)
@@ -466,10 +475,19 @@ namespace TelroLor
             else
             {
                 // The index and subindex are both hexadecimal, so "6041" and "0" read index
-                // 0x6041, subindex 0. As with registers, non-hex text throws here, and a failed
-                // read leaves _objRst unchanged.
-                int index = Convert.ToInt32(tbIndex.Text, 16);
-                int subindex = Convert.ToInt32(tbSubidx.Text, 16);
+                // 0x6041, subindex 0. As with registers, text that is not hex shows a message
+                // here, and a failed read leaves _objRst unchanged.
+                int index, subindex;
+                try
+                {
+                    index = Convert.ToInt32(tbIndex.Text, 16);
+                    subindex = Convert.ToInt32(tbSubidx.Text, 16);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Wrong number. Please enter the correct index or subindex");
+                    return;
+                }
                 int object_val = 0;
                 int res = UniCommunicator.EcatReadObject(index, subindex, ref object_val);
                 if (res == 0)
