@@ -215,7 +215,7 @@ namespace TelroLor
                 return;
             }
 
-            if (_threadMotionMonitoring == null)
+            if (_threadDriveMonitoring == null)
             {
                 ClearDriveChart();
                 // According to the note in ThreadDriveMonitoring, the chart is drawn from this
