@@ -638,25 +638,25 @@ namespace TelroLor
 
                         // count is only a parse scratch here. A cell that fails to parse keeps the
                         // value from the previous step or cycle.
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[5].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[5].Value), out count))
                             velocity = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[6].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[6].Value), out count))
                             accel = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[7].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[7].Value), out count))
                             decel = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[8].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[8].Value), out count))
                             jerkAcc = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[9].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[9].Value), out count))
                             jerkDec = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[10].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[10].Value), out count))
                             pos = count;
 
-                        if (int.TryParse(gridMotionRepeatAxis0.Rows[inx].Cells[11].Value.ToString(), out count))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[11].Value), out count))
                             delayMillisec = count;
                     }
 
@@ -669,13 +669,18 @@ namespace TelroLor
                         else
                             result = UniCommunicator.MoveTrapezoidal(axis, accel, decel, jerkAcc, jerkDec, pos, velocity, direction);
                     }
-                    // Polls every 100 ms until the drive reports motion done. The call's return
-                    // code is not checked.
-                    UniCommunicator.GetMotionDone(axis, ref isMotionDone);
-                    while (isMotionDone == false)
+                    // Polls every 100 ms until the drive reports motion done. A failed query
+                    // ends the cycle and is reported through result.
+                    int motionResult = UniCommunicator.GetMotionDone(axis, ref isMotionDone);
+                    while (isMotionDone == false && motionResult == SelriVik.UniError.NO_ERR)
                     {
-                        UniCommunicator.GetMotionDone(axis, ref isMotionDone);
+                        motionResult = UniCommunicator.GetMotionDone(axis, ref isMotionDone);
                         Thread.Sleep(100);
+                    }
+                    if (motionResult != SelriVik.UniError.NO_ERR)
+                    {
+                        result = motionResult;
+                        break;
                     }
                     // The stopwatch restarts only after motion is reported done, so the delay
                     // counts from motion completion. With a delay of 500 the thread sleeps close

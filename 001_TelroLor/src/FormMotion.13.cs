@@ -596,19 +596,19 @@ namespace TelroLor
                         else
                             profileType = "SCurve";
 
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[5].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[5].Value), out iValue))
                             position = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[6].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[6].Value), out iValue))
                             velocity = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[7].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[7].Value), out iValue))
                             acc = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[8].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[8].Value), out iValue))
                             dec = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[9].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[9].Value), out iValue))
                             jerkAcc = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[10].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[10].Value), out iValue))
                             jerkDec = iValue;
-                        if (int.TryParse(gridMotionRepeatAxis1.Rows[i].Cells[11].Value.ToString(), out iValue))
+                        if (int.TryParse(Convert.ToString(gridMotionRepeatAxis1.Rows[i].Cells[11].Value), out iValue))
                             delay = iValue;
                     }
 
@@ -623,12 +623,18 @@ namespace TelroLor
 
 
                     // The poll runs every 100 ms even for a disabled row, so a disabled row still
-                    // waits for any motion already in progress on the axis.
-                    UniCommunicator.GetMotionDone(axis, ref axisMoveDone);
-                    while (axisMoveDone == false)
+                    // waits for any motion already in progress on the axis. A failed query
+                    // ends the cycle and is reported through ret.
+                    int motionResult = UniCommunicator.GetMotionDone(axis, ref axisMoveDone);
+                    while (axisMoveDone == false && motionResult == 0)
                     {
-                        UniCommunicator.GetMotionDone(axis, ref axisMoveDone);
+                        motionResult = UniCommunicator.GetMotionDone(axis, ref axisMoveDone);
                         Thread.Sleep(100);
+                    }
+                    if (motionResult != 0)
+                    {
+                        ret = motionResult;
+                        break;
                     }
 
                     // The stopwatch restarts once the move has finished, so leftTime is almost the
