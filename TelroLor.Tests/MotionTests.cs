@@ -394,6 +394,12 @@ namespace TelroLor.Tests
                 Click(page, "bnMotionRepeatAxis1Start");
                 Assert.True(UiThread.Until(() => Text(page, "lbMotionRepeatAxis1Result") == "Done" && Text(page, "lbMotionRepeatAxis1Count") == "1", 30000));
                 Assert.Equal(30000, axis.CommandPosition);
+                // With row 0 disabled, each pass of the other rows still counts.
+                Set(page, grid, 1, 0, "Disable");
+                SetText(page, "textBoxAxis1RepeatCnt", "2");
+                Click(page, "bnMotionRepeatAxis1Start");
+                Assert.True(UiThread.Until(() => Text(page, "lbMotionRepeatAxis1Result") == "Done" && Text(page, "lbMotionRepeatAxis1Count") == "2", 30000));
+                Set(page, grid, 1, 0, "Enable");
                 SetText(page, "textBoxAxis1RepeatCnt", "0");
                 Click(page, "bnMotionRepeatAxis1Start");
                 Assert.True(UiThread.Until(() => axis.Moving));

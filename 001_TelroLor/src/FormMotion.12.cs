@@ -693,21 +693,15 @@ namespace TelroLor
                             int remaining = delayMillisec - (int)watch.ElapsedMilliseconds;
                             if (remaining > 0)
                                 Thread.Sleep(remaining);
-
-                            //Accumulate the number of repeated cycles in the first repeat step.
-                            if (inx == 0)
-                            {
-                                // A cycle is counted only when step 0 is enabled and total is
-                                // non-zero. With total 0 the counter stays at 0 and the loop runs
-                                // until the flag is cleared. If step 0 is disabled, the count
-                                // never rises and a non-zero total also runs until stopped.
-                                if (total != 0)
-                                    repeatCnt++;
-                            }
                         }
 
                     }
                 }
+
+                //Accumulate the number of repeated cycles after the last repeat step. With total
+                // 0 the counter stays at 0 and the loop runs until the flag is cleared.
+                if (total != 0)
+                    repeatCnt++;
 
                 // Checked once per cycle, after all three steps. result holds only the return code
                 // of the last enabled move in this or an earlier cycle. Clearing the flag makes

@@ -131,8 +131,13 @@ namespace TelroLor
                     if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                     {
                         // The ref values overwrite cells 1 to 11 of the clicked row.
-                        UniCommunicator.GetRepeatPosition(operatingMode, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
-                                                            ref velocity, ref acceleration, ref deceleration, ref jerkAcc, ref jerkDec, ref delay);
+                        if (UniCommunicator.GetRepeatPosition(operatingMode, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
+                                                            ref velocity, ref acceleration, ref deceleration, ref jerkAcc, ref jerkDec, ref delay) != 0)
+                        {
+                            MessageBox.Show("Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            Logger.WriteLog("FormMotion.gridMotionRepeatAxis0_CellContentClick", "Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", 3);
+                            return;
+                        }
 
                         DataGridViewComboBoxCell cb = null;
 
@@ -652,15 +657,15 @@ namespace TelroLor
                                 Thread.Sleep(leftTime);
                             }
 
-                            // Completed passes are counted only when row 0 is enabled and a limit
-                            // is set. With maxRepeat 0 the label stays at 0 and the loop runs
-                            // until isOldOsAxis1RepeatRunning is cleared.
-                            if (i == 0 && maxRepeat != 0)
-                            {
-                                repeatCnt++;
-                            }
                         }
                     }
+                }
+
+                // Completed passes are counted only when a limit is set. With maxRepeat 0 the
+                // label stays at 0 and the loop runs until isOldOsAxis1RepeatRunning is cleared.
+                if (maxRepeat != 0)
+                {
+                    repeatCnt++;
                 }
 
                 // Start
