@@ -205,7 +205,7 @@ namespace TelroLor
                         int jerkDec = 0;
                         int delay = 0;
 
-                        UniCommunicator.GetRepeatPosition(_axis,
+                        if (UniCommunicator.GetRepeatPosition(_axis,
                                                         _row,
                                                         ref isEnable,
                                                         ref isMovingAbsoluteType,
@@ -217,7 +217,12 @@ namespace TelroLor
                                                         ref decel,
                                                         ref jerkAcc,
                                                         ref jerkDec,
-                                                        ref delay);
+                                                        ref delay) != UniError.NO_ERR)
+                        {
+                            MessageBox.Show("Failed to get repeat position " + _row + "(Axis " + _axis + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            Logger.WriteLog("FormMotion.GetRepeatPosition", "Failed to get repeat position " + _row + " from axis " + _axis, LOG_LEVEL.CRITICAL);
+                            return;
+                        }
 
                         DataGridViewComboBoxCell _chkI;
 
