@@ -423,8 +423,8 @@ namespace TelroLor
     }
 
     /// <summary>
-    /// Adds two rows per axis, 2 * AxisCount in total. Rows 0 and 2 get the RUN layout and every
-    /// other row gets the OVERRIDE layout.
+    /// Adds two rows per axis, 2 * AxisCount in total. Even rows get the RUN layout and odd
+    /// rows get the OVERRIDE layout.
     /// </summary>
     private void InitGridMotionMove()
     {
@@ -438,7 +438,7 @@ namespace TelroLor
         {
         try
         {
-            if (i == 0 || i == 2)
+            if (i % 2 == 0)
             {
             // For the RUN rows this gives axis 0 for row 0 and axis 1 for row 2.
             num = i / 2;
