@@ -231,14 +231,14 @@ namespace TelroLor
                                     Logger.WriteLog("FormMotion.RefreshGridDriveFault", "ABS Encoder Warning", 4u);
                                 }
                             }
-                            else
+                            else if (gridDriveFault.Columns.Count > 13)
                             {
                                 if (gridDriveFault.Rows[iId].Cells[13].Value != _imageGrey)
                                     gridDriveFault.Rows[iId].Cells[13].Value = _imageGrey;
                             }
 
                             // ABS Encoder Error (red)
-                            if (UniCommunicator.AxisData[iId].AbsEncError == true)
+                            if (UniCommunicator.AxisData[iId].AbsEncError == true && gridDriveFault.Columns.Count > 14)
                             {
                                 if (gridDriveFault.Rows[iId].Cells[14].Value != _imageRed)
                                 {
@@ -246,14 +246,14 @@ namespace TelroLor
                                     Logger.WriteLog("FormMotion.RefreshGridDriveFault", "ABS Encoder Error", 4u);
                                 }
                             }
-                            else
+                            else if (gridDriveFault.Columns.Count > 14)
                             {
                                 if (gridDriveFault.Rows[iId].Cells[14].Value != _imageGrey)
                                     gridDriveFault.Rows[iId].Cells[14].Value = _imageGrey;
                             }
 
                             // ABS Encoder Com Error (red)
-                            if (UniCommunicator.AxisData[iId].AbsEncComError == true)
+                            if (UniCommunicator.AxisData[iId].AbsEncComError == true && gridDriveFault.Columns.Count > 15)
                             {
                                 if (gridDriveFault.Rows[iId].Cells[15].Value != _imageRed)
                                 {
@@ -261,7 +261,7 @@ namespace TelroLor
                                     Logger.WriteLog("FormMotion.RefreshGridDriveFault", "ABS Encoder Communication Error", 4u);
                                 }
                             }
-                            else
+                            else if (gridDriveFault.Columns.Count > 15)
                             {
                                 if (gridDriveFault.Rows[iId].Cells[15].Value != _imageGrey)
                                     gridDriveFault.Rows[iId].Cells[15].Value = _imageGrey;
