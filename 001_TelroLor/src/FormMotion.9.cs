@@ -642,7 +642,7 @@ namespace TelroLor
                                             // Each repeat grid must already have at least as many
                                             // rows as there are Index entries. Otherwise
                                             // Rows[index] throws.
-                                            for (int index = 0; index < repeatIndex.repeatList.Count; index++)
+                                            for (int index = 0; index < _repeatAxisList[0].repeatList.Count; index++)
                                             {
                                                 cell = gridMotionRepeatAxis0.Rows[index].Cells[1] as DataGridViewComboBoxCell;
 
@@ -705,7 +705,7 @@ namespace TelroLor
                                                 gridMotionRepeatAxis0.Rows[index].Cells[11].Value = _repeatAxisList[0].repeatList[index].delay;
                                             }
 
-                                            for (int index = 0; index < repeatIndex.repeatList.Count; index++)
+                                            for (int index = 0; index < _repeatAxisList[1].repeatList.Count; index++)
                                             {
                                                 cell = gridMotionRepeatAxis1.Rows[index].Cells[1] as DataGridViewComboBoxCell;
 
