@@ -174,8 +174,11 @@ namespace TelroLor
         private void textBoxAxis1HomePos_TextChanged(object sender, EventArgs e)
         {
             int homePosition = 0;
-            // An empty box, a lone "-" or a misplaced '-' fails to parse. The box is then reset to
-            // "0". Setting Text raises this handler again with "0", which parses and is saved.
+            // An empty box or a misplaced '-' fails to parse. The box is then reset to "0". Setting
+            // Text raises this handler again with "0", which parses and is saved. A lone "-" waits
+            // for the digits.
+            if (this.textBoxAxis1HomePos.Text == "-")
+                return;
             if (int.TryParse(this.textBoxAxis1HomePos.Text, out homePosition) == false)
             {
                 MessageBox.Show("Home position is invalid.", "Invalid position", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -568,6 +568,8 @@ namespace TelroLor
             // This also catches pasted text, which KeyPress does not filter. Empty text, for
             // example after deleting every digit, fails to parse and is reset to "0". Setting Text
             // raises this handler again with "0", which parses and is saved.
+            if (this.textBoxAxis0HomePos.Text == "-")
+                return;
             if (!int.TryParse(this.textBoxAxis0HomePos.Text, out position))
             {
                 MessageBox.Show("Home position is invalid.", "Invalid position", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
