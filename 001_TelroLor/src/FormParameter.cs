@@ -1567,21 +1567,31 @@ namespace TelroLor
                                         }
                                         else  // Normal datagridcell
                                         {
+                                            // A property with no unit skips the check above, so
+                                            // text that is not a number is refused here.
+                                            string cellText = Convert.ToString(gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                            bool isParsed = true;
                                             switch (prop.dataType)
                                             {
                                                 case DataTypeInt:
                                                     if (prop.dataBit == DataBit32)
                                                     {
-                                                        selectedValue = Convert.ToInt32(gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                                        isParsed = int.TryParse(cellText, out selectedValue);
                                                     }
                                                     else
                                                     {
-                                                        selectedValueLong = Convert.ToInt64(gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                                        isParsed = long.TryParse(cellText, out selectedValueLong);
                                                     }
                                                     break;
                                                 case DataTypeDouble:
-                                                    selectedValueDouble = Convert.ToDouble(gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                                    isParsed = double.TryParse(cellText, out selectedValueDouble);
                                                     break;
+                                            }
+                                            if (isParsed == false)
+                                            {
+                                                MessageBox.Show("The data is invalid.\nCheck if the input data is integer or floating number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                                gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldEditAxisParamData;
+                                                return;
                                             }
                                         }
                                         break;
@@ -1913,21 +1923,29 @@ namespace TelroLor
                                 }
                                 else  // Normal datagridcell
                                 {
+                                    string cellText = Convert.ToString(gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                    bool isParsed = true;
                                     switch (prop.dataType)
                                     {
                                         case DataTypeInt:
                                             if (prop.dataBit == DataBit32)
                                             {
-                                                selectedValue = Convert.ToInt32(gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                                isParsed = int.TryParse(cellText, out selectedValue);
                                             }
                                             else
                                             {
-                                                selectedValueLong = Convert.ToInt64(gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                                isParsed = long.TryParse(cellText, out selectedValueLong);
                                             }
                                             break;
                                         case DataTypeDouble:
-                                            selectedValueDouble = Convert.ToDouble(gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                                            isParsed = double.TryParse(cellText, out selectedValueDouble);
                                             break;
+                                    }
+                                    if (isParsed == false)
+                                    {
+                                        MessageBox.Show("The data is invalid.\nCheck if the input data is integer or floating number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                        gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldEditCommonParamData;
+                                        return;
                                     }
                                 }
                                 break;
