@@ -1,6 +1,7 @@
 using System.IO;
 using System.Windows.Forms;
 using EMotionProjectWizard;
+using SelriVik;
 using Xunit;
 
 namespace TelroLor.Tests
@@ -15,6 +16,13 @@ namespace TelroLor.Tests
                 Assert.True(UiThread.Run(() => Application.OpenForms["FormLogo"] != null));
                 Assert.True(File.Exists(EMotionProjectCommon.WorkspacePath + "Config\\Setting.ini"));
                 Assert.Equal("Disconnected", main.Get<ToolStripStatusLabel>("toolStripStatusLabelConnection").Text);
+
+                // A daily log older than LogDay is pruned.
+                string old = Logger.DirectoryPath + "\\20000101.log";
+                File.WriteAllText(old, "");
+                File.SetLastWriteTime(old, System.DateTime.Now.AddDays(-Logger.LogDay - 1));
+                Logger.RemoveLogFileBeforeKeepDay(Logger.LogDay);
+                Assert.False(File.Exists(old));
             }
         }
 

@@ -237,8 +237,8 @@ namespace SelriVik
         }
 
         /// <summary>
-        /// Only .log files two folder levels below DirectoryPath are examined, and only when both
-        /// parent folders were also created before the cutoff.
+        /// .log files directly in DirectoryPath are examined, as are those two folder levels below
+        /// it when both parent folders were also created before the cutoff.
         /// </summary>
         public static void RemoveLogFileBeforeKeepDay(uint keepDay)
         {
@@ -249,6 +249,18 @@ namespace SelriVik
 
             try
             {
+                foreach (var file in di.GetFiles())
+                {
+                    // The extension match is case-sensitive.
+                    if (file.Extension != ".log")
+                        continue;
+
+                    if (file.CreationTime < applyDay)
+                    {
+                        file.Delete();
+                    }
+                }
+
                 foreach (var path in di.GetDirectories())
                 {
                     if (path.CreationTime < applyDay)
