@@ -1,7 +1,7 @@
 /*
  * Stand-in for the servo drive and its native DLLs (EMotionUniDevice.dll, EMotionUniDeviceUsb.dll,
  * EMotionUniDeviceRt.dll and EMotionRuntimeClient.dll, all mapped to this library by
- * 002_SelriVik/SelriVik.dll.config).  It simulates the drives in memory; nothing is sent on a
+ * SelriVik/SelriVik.dll.config).  It simulates the drives in memory; nothing is sent on a
  * network, USB or serial port.
  *
  * Each network ID 0..255 names one simulated two-axis drive (product 1001, or 1002, the ABS variant,
