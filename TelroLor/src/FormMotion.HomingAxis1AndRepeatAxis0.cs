@@ -391,24 +391,24 @@ namespace TelroLor
 
         /// <summary>
         /// Reads the three repeat steps of axis 0 from the drive into the grid. Cell columns: 1
-        /// enable, 2 direction, 3 returning, 4 profile, 5 to 11 velocity, accel, decel, jerk acc,
-        /// jerk dec, position and delay.
+        /// enable, 2 moving type, 3 in position, 4 profile, 5 to 11 position, velocity, accel,
+        /// decel, jerk acc, jerk dec and delay.
         /// </summary>
         private void bnMotionRepeatAxis0GetAll_Click(object sender, EventArgs e)
         {
             int count = 3;
             int axis = 0;
             int result = 0;
-            bool isRepeat = false;
-            bool preCheckDone = false;
-            bool isReturning = false;
+            bool enable = false;
+            bool movingType = false;
+            bool inPosition = false;
             int profileType = 0;
+            int position = 0;
             int velocity = 0;
             int accel = 0;
             int decel = 0;
             int jerkAcc = 0;
             int jerkDec = 0;
-            int pos = 0;
             int delay = 0;
             DataGridViewComboBoxCell comboCell = null;
 
@@ -427,7 +427,7 @@ namespace TelroLor
             {
                 for (int inx = 0; inx < count; ++inx)
                 {
-                    result = UniCommunicator.GetRepeatPosition(axis, inx, ref isRepeat, ref preCheckDone, ref isReturning, ref profileType, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref pos, ref delay);
+                    result = UniCommunicator.GetRepeatPosition(axis, inx, ref enable, ref movingType, ref inPosition, ref profileType, ref position, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref delay);
 
                     // A failed read is reported for this step and the loop still goes on to the
                     // remaining steps.
@@ -440,19 +440,19 @@ namespace TelroLor
                     comboCell = this.gridMotionRepeatAxis0.Rows[inx].Cells[1] as DataGridViewComboBoxCell;
                     // In each boolean column, true shows as the first combo item and false as the
                     // second.
-                    if (isRepeat == true)
+                    if (enable == true)
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[1].Value = comboCell.Items[0];
                     else
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[1].Value = comboCell.Items[1];
 
                     comboCell = this.gridMotionRepeatAxis0.Rows[inx].Cells[2] as DataGridViewComboBoxCell;
-                    if (preCheckDone == true)                //Plus
+                    if (movingType == true)
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[2].Value = comboCell.Items[0];
-                    else                                     //Minus
+                    else
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[2].Value = comboCell.Items[1];
 
                     comboCell = this.gridMotionRepeatAxis0.Rows[inx].Cells[3] as DataGridViewComboBoxCell;
-                    if (isReturning == true)
+                    if (inPosition == true)
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[3].Value = comboCell.Items[0];
                     else
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[3].Value = comboCell.Items[1];
@@ -465,12 +465,12 @@ namespace TelroLor
                     else 
                         this.gridMotionRepeatAxis0.Rows[inx].Cells[4].Value = comboCell.Items[1];
 
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[5].Value = velocity;
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[6].Value = accel;
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[7].Value = decel;
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[8].Value = jerkAcc;
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[9].Value = jerkDec;
-                    this.gridMotionRepeatAxis0.Rows[inx].Cells[10].Value = pos;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[5].Value = position;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[6].Value = velocity;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[7].Value = accel;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[8].Value = decel;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[9].Value = jerkAcc;
+                    this.gridMotionRepeatAxis0.Rows[inx].Cells[10].Value = jerkDec;
                     this.gridMotionRepeatAxis0.Rows[inx].Cells[11].Value = delay;
                 }
             }
@@ -577,13 +577,13 @@ namespace TelroLor
             int result = 0;
             bool isRepeat = false;
             string profileType = "";
-            int direction = 0;
+            int moveType = 0;
+            int position = 0;
             int velocity = 0;
             int accel = 0;
             int decel = 0;
             int jerkAcc = 0;
             int jerkDec = 0;
-            int pos = 0;
             int repeatCnt = 0;
             int delayMillisec = 0;
             // int.Parse throws on non-numeric text. The TextChanged handler resets any unparsable
@@ -624,15 +624,15 @@ namespace TelroLor
                             isRepeat = false;
 
                         comboCell = this.gridMotionRepeatAxis0.Rows[inx].Cells[2] as DataGridViewComboBoxCell;
-                        // Here the first item (Plus) sends direction 0 and any other index sends
-                        // 1. This is the reverse of how homing steps store direction.
-                        if (comboCell.Items.IndexOf(comboCell.Value) == 0)      //Plus
-                            direction = 0;
-                        else                                                    //Minus
-                            direction = 1;
+                        // Here the first item (Absolute) sends moveType 0 and any other index
+                        // sends 1.
+                        if (comboCell.Items.IndexOf(comboCell.Value) == 0)      //Absolute
+                            moveType = 0;
+                        else                                                    //Relative
+                            moveType = 1;
 
                         // Column 3 (returning) is not read by this loop. Only the enable,
-                        // direction, profile and numeric columns 5 to 11 drive the moves.
+                        // moveType, profile and numeric columns 5 to 11 drive the moves.
                         comboCell = this.gridMotionRepeatAxis0.Rows[inx].Cells[4] as DataGridViewComboBoxCell;
                         if (comboCell.Items.IndexOf(comboCell.Value) == 0)      //Trapezoidal
                             profileType = "Trapezoidal";
@@ -642,22 +642,22 @@ namespace TelroLor
                         // count is only a parse scratch here. A cell that fails to parse keeps the
                         // value from the previous step or cycle.
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[5].Value), out count))
-                            velocity = count;
+                            position = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[6].Value), out count))
-                            accel = count;
+                            velocity = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[7].Value), out count))
-                            decel = count;
+                            accel = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[8].Value), out count))
-                            jerkAcc = count;
+                            decel = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[9].Value), out count))
-                            jerkDec = count;
+                            jerkAcc = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[10].Value), out count))
-                            pos = count;
+                            jerkDec = count;
 
                         if (int.TryParse(Convert.ToString(gridMotionRepeatAxis0.Rows[inx].Cells[11].Value), out count))
                             delayMillisec = count;
@@ -668,9 +668,9 @@ namespace TelroLor
                     if (isRepeat == true)
                     {
                         if (profileType == "SCurve")
-                            result = UniCommunicator.MoveSCurve(axis, accel, decel, jerkAcc, jerkDec, pos, velocity, direction);
+                            result = UniCommunicator.MoveSCurve(axis, velocity, accel, decel, jerkAcc, jerkDec, position, moveType);
                         else
-                            result = UniCommunicator.MoveTrapezoidal(axis, accel, decel, jerkAcc, jerkDec, pos, velocity, direction);
+                            result = UniCommunicator.MoveTrapezoidal(axis, velocity, accel, decel, jerkAcc, jerkDec, position, moveType);
                     }
                     // Polls every 100 ms until the drive reports motion done. A failed query
                     // ends the cycle and is reported through result.
