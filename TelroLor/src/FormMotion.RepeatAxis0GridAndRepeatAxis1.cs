@@ -12,8 +12,8 @@ namespace TelroLor
         private void gridMotionRepeatAxis0_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             int iValue = 0;
-            // operatingMode is passed where the axis number goes, and this grid is axis 0.
-            int operatingMode = 0;
+            // This grid is axis 0.
+            int axis = 0;
             // The grid row index is used directly as the drive's repeat position index.
             int positionIndex = e.RowIndex;
             bool enable = false;
@@ -93,11 +93,11 @@ namespace TelroLor
 
                             // A nonzero result is only logged, at level 1. No message box is
                             // shown.
-                            if (UniCommunicator.SetRepeatPosition(operatingMode, positionIndex, enable, movingType, inPosition_Trigger, profileType, position,
+                            if (UniCommunicator.SetRepeatPosition(axis, positionIndex, enable, movingType, inPosition_Trigger, profileType, position,
                                                                                      velocity, acceleration, deceleration, jerkAcc, jerkDec, delay) != 0)
                             {
                                 Logger.WriteLog("FormMotion.SetRepeatPosition",
-                                                 "Failed to set repeat position " + positionIndex.ToString() + "to axis " + operatingMode.ToString()
+                                                 "Failed to set repeat position " + positionIndex.ToString() + "to axis " + axis.ToString()
                                                     + "(Enable: " + enable.ToString()
                                                     + ", Moving Type: " + movingType.ToString()
                                                     + ", In Position: " + inPosition_Trigger.ToString()
@@ -131,11 +131,11 @@ namespace TelroLor
                     if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                     {
                         // The ref values overwrite cells 1 to 11 of the clicked row.
-                        if (UniCommunicator.GetRepeatPosition(operatingMode, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
+                        if (UniCommunicator.GetRepeatPosition(axis, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
                                                             ref velocity, ref acceleration, ref deceleration, ref jerkAcc, ref jerkDec, ref delay) != 0)
                         {
-                            MessageBox.Show("Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            Logger.WriteLog("FormMotion.gridMotionRepeatAxis0_CellContentClick", "Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", 3);
+                            MessageBox.Show("Failed to get repeat position status(Axis " + axis.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            Logger.WriteLog("FormMotion.gridMotionRepeatAxis0_CellContentClick", "Failed to get repeat position status(Axis " + axis.ToString() + ")", 3);
                             return;
                         }
 
@@ -365,7 +365,7 @@ namespace TelroLor
             // The grid must hold at least this many rows, or indexing a row throws.
             int MAX_RPT_COUNT = 3;
 
-            int operatingMode = 1;
+            int axis = 1;
             bool enable = false;
             bool movingType = false;
             bool inPosition_Trigger = false;
@@ -397,12 +397,12 @@ namespace TelroLor
                 {
                     // When a read fails, the row is still filled from whatever the ref variables
                     // hold at that point.
-                    if (UniCommunicator.GetRepeatPosition(operatingMode, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
+                    if (UniCommunicator.GetRepeatPosition(axis, positionIndex, ref enable, ref movingType, ref inPosition_Trigger, ref profileType, ref position,
                                                                                                             ref velocity, ref acceleration, ref deceleration, ref jerkAcc, ref jerkDec, ref delay) != 0)
                     {
-                        MessageBox.Show("Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("Failed to get repeat position status(Axis " + axis.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                        Logger.WriteLog("FormMotion.bnMotionRepeatAxis1GetAll_Click", "Failed to get repeat position status(Axis " + operatingMode.ToString() + ")", 3);
+                        Logger.WriteLog("FormMotion.bnMotionRepeatAxis1GetAll_Click", "Failed to get repeat position status(Axis " + axis.ToString() + ")", 3);
                     }
 
                     cb = gridMotionRepeatAxis1.Rows[positionIndex].Cells[1] as DataGridViewComboBoxCell;
@@ -444,7 +444,7 @@ namespace TelroLor
         private void bnMotionRepeatAxis1Start_Click(object sender, EventArgs e)
         {
             int ret = 0;
-            int operatingMode = 1;
+            int axis = 1;
             bool repeatOn = false;
             int repeatedCount = 0;
             int repeatCount = 0;
@@ -462,7 +462,7 @@ namespace TelroLor
             {
                 // The status is read first so that a repeat already running on the drive is not
                 // started again.
-                ret = UniCommunicator.GetRepeatStatus(operatingMode, ref repeatOn, ref repeatedCount);
+                ret = UniCommunicator.GetRepeatStatus(axis, ref repeatOn, ref repeatedCount);
 
                 if (ret != 0)
                 {
@@ -484,7 +484,7 @@ namespace TelroLor
                         // when the start then fails.
                         lbMotionRepeatAxis1Count.Text = "0";
 
-                        ret = UniCommunicator.StartRepeat(operatingMode, repeatCount);
+                        ret = UniCommunicator.StartRepeat(axis, repeatCount);
                         switch (ret)
                         {
                             case 0:
@@ -492,23 +492,23 @@ namespace TelroLor
                             // Return codes 147 and 148 get their own messages. Every other nonzero
                             // code falls to the generic failure.
                             case 147:
-                                MessageBox.Show("The drive is not ready(Axis " + operatingMode.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The drive is not ready(Axis " + operatingMode.ToString() + ")", 3);
+                                MessageBox.Show("The drive is not ready(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The drive is not ready(Axis " + axis.ToString() + ")", 3);
                                 return;
                             case 148:
-                                MessageBox.Show("The servo is not on(Axis " + operatingMode.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The servo is not on(Axis " + operatingMode.ToString() + ")", 3);
+                                MessageBox.Show("The servo is not on(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The servo is not on(Axis " + axis.ToString() + ")", 3);
                                 return;
                             default:
-                                MessageBox.Show("Failed to start to repeat(Axis " + operatingMode.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Failed to start repeat(Axis " + operatingMode.ToString() + ")", 3);
+                                MessageBox.Show("Failed to start to repeat(Axis " + axis.ToString() + ")", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Failed to start repeat(Axis " + axis.ToString() + ")", 3);
                                 return;
                         }
                     }
                     else
                     {
                         MessageBox.Show("Already to repeat", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Already to repeat(Axis " + operatingMode.ToString() + ")", 3);
+                        Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Already to repeat(Axis " + axis.ToString() + ")", 3);
                         return;
                     }
                 }
@@ -529,7 +529,7 @@ namespace TelroLor
                 else
                 {
                     MessageBox.Show("Already to repeat", "Repeat", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Already to repeat(Axis " + operatingMode.ToString() + ")", 3);
+                    Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "Already to repeat(Axis " + axis.ToString() + ")", 3);
                     return;
                 }
             }
