@@ -288,22 +288,22 @@ namespace TelroLor
         void UpdateRepeatDataToUI(int axisNo)
         {
             int repeatCount = 3;
-            bool useET = false, useRepeat = false, dir = false, decelStop = false;
-            int profile = 0, repeat = 0;
-            int v1 = 0, v2 = 0, a2 = 0, d2 = 0, ja2 = 0, jd2 = 0;
+            bool enable = false, movingType = false, inPosition = false;
+            int profileType = 0, position = 0;
+            int delay = 0, velocity = 0, accel = 0, decel = 0, jerkAcc = 0, jerkDec = 0;
 
             if (UniCommunicator.Connection == ConnectionStatus.Connected)
             {
                 for (int ridx = 0; ridx < repeatCount; ++ridx)
                 {
                     UniCommunicator.GetRepeatPosition(axisNo, ridx,
-                        ref useET, ref useRepeat, ref decelStop, ref profile,
-                        ref repeat,ref v2, ref a2, ref d2, ref ja2, ref jd2, ref v1);
+                        ref enable, ref movingType, ref inPosition, ref profileType,
+                        ref position, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref delay);
                     // A slot whose velocity, accel, decel and jerk values are all zero is treated
                     // as never set. It is seeded with fixed defaults.
-                    if (v2 == 0 && a2 == 0 && d2 == 0 && ja2 == 0 && jd2 == 0)
+                    if (velocity == 0 && accel == 0 && decel == 0 && jerkAcc == 0 && jerkDec == 0)
                     {
-                        // The repeat value 1000 * ridx gives 0, 1000 and 2000 for the three slots.
+                        // The position 1000 * ridx gives 0, 1000 and 2000 for the three slots.
                         UniCommunicator.SetRepeatPosition(axisNo, ridx, true, true, false,
                             1, 1000 * ridx, 3600,
                             100, 100, 66, 66, 100);
@@ -315,35 +315,35 @@ namespace TelroLor
                 for (int ridx = 0; ridx < repeatCount; ++ridx)
                 {
                     UniCommunicator.GetRepeatPosition(axisNo, ridx,
-                        ref useET, ref useRepeat, ref decelStop, ref profile,
-                        ref repeat, ref v2, ref a2, ref d2, ref ja2, ref jd2, ref v1);
+                        ref enable, ref movingType, ref inPosition, ref profileType,
+                        ref position, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref delay);
 
                     DataGridViewComboBoxCell comboItem;
                     switch (axisNo)
                     {
                         case 0:
                             comboItem = gridMotionRepeatAxis0.Rows[ridx].Cells[1] as DataGridViewComboBoxCell;
-                            if (useET) comboItem.Value = comboItem.Items[0];
+                            if (enable) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis0.Rows[ridx].Cells[2] as DataGridViewComboBoxCell;
-                            if (useRepeat) comboItem.Value = comboItem.Items[0];
+                            if (movingType) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis0.Rows[ridx].Cells[3] as DataGridViewComboBoxCell;
-                            if (decelStop) comboItem.Value = comboItem.Items[0];
+                            if (inPosition) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis0.Rows[ridx].Cells[4] as DataGridViewComboBoxCell;
                             // A profile of 1001 selects the first item. Any other code selects the
                             // second.
-                            if (profile == 1001) comboItem.Value = comboItem.Items[0];
+                            if (profileType == 1001) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
 
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[5].Value = repeat;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[6].Value = v2;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[7].Value = a2;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[8].Value = d2;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[9].Value = ja2;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[10].Value = jd2;
-                            gridMotionRepeatAxis0.Rows[ridx].Cells[11].Value = v1;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[5].Value = position;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[6].Value = velocity;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[7].Value = accel;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[8].Value = decel;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[9].Value = jerkAcc;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[10].Value = jerkDec;
+                            gridMotionRepeatAxis0.Rows[ridx].Cells[11].Value = delay;
 
                             // The repeat count comes from the first slot of the in-memory list,
                             // not from the drive. It is rewritten with the same value on every
@@ -352,25 +352,25 @@ namespace TelroLor
                             break;
                         case 1:
                             comboItem = gridMotionRepeatAxis1.Rows[ridx].Cells[1] as DataGridViewComboBoxCell;
-                            if (useET) comboItem.Value = comboItem.Items[0];
+                            if (enable) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis1.Rows[ridx].Cells[2] as DataGridViewComboBoxCell;
-                            if (useRepeat) comboItem.Value = comboItem.Items[0];
+                            if (movingType) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis1.Rows[ridx].Cells[3] as DataGridViewComboBoxCell;
-                            if (decelStop) comboItem.Value = comboItem.Items[0];
+                            if (inPosition) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
                             comboItem = gridMotionRepeatAxis1.Rows[ridx].Cells[4] as DataGridViewComboBoxCell;
-                            if (profile == 1001) comboItem.Value = comboItem.Items[0];
+                            if (profileType == 1001) comboItem.Value = comboItem.Items[0];
                             else comboItem.Value = comboItem.Items[1];
 
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[5].Value = repeat;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[6].Value = v2;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[7].Value = a2;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[8].Value = d2;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[9].Value = ja2;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[10].Value = jd2;
-                            gridMotionRepeatAxis1.Rows[ridx].Cells[11].Value = v1;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[5].Value = position;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[6].Value = velocity;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[7].Value = accel;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[8].Value = decel;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[9].Value = jerkAcc;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[10].Value = jerkDec;
+                            gridMotionRepeatAxis1.Rows[ridx].Cells[11].Value = delay;
 
                             textBoxAxis1RepeatCnt.Text = _repeatAxisList[1].repeatList[0].count.ToString();
                             break;
