@@ -367,10 +367,10 @@ namespace TelroLor
 		{
 			double dDataY = 0.0;
 			Series series = chartMonitoringMotion.Series[seriesIndex];
-			if ( data.isDouble==true )
+			if ( data.isFloat==true )
 			{
 				// Reinterprets the first four bytes of the stored value as a single-precision
-				// float instead of converting it numerically. isDouble is set only for data type
+				// float instead of converting it numerically. isFloat is set only for data type
 				// 3, so every other type goes through the plain integer conversion below.
 				dDataY = BitConverter.ToSingle( BitConverter.GetBytes( data.value ),0 );
 			}
@@ -654,14 +654,14 @@ namespace TelroLor
 					// Sample times are one-based and scaled by the interval. For example, pointer
 					// 8, i 2 and interval 2 give (8+1+2)*2 = 22.
 					tempMotData1.time = tempMotData2.time = tempMotData3.time = (iCurMonitSampleSP+1+i)*iMonitoringInterval;
-					tempMotData1.isDouble = tempMotData2.isDouble = tempMotData3.isDouble = false;
+					tempMotData1.isFloat = tempMotData2.isFloat = tempMotData3.isFloat = false;
 					// Data type 3 marks all three samples for float reinterpretation when they are
 					// drawn. The error value is still an integer difference.
 					if ( iMonitoringDataType == 3 )
 					{
-						tempMotData1.isDouble=true;
-						tempMotData2.isDouble=true;
-						tempMotData3.isDouble=true;
+						tempMotData1.isFloat=true;
+						tempMotData2.isFloat=true;
+						tempMotData3.isFloat=true;
 					}
 					// The first buffer goes to series 0, the second to series 1, and their
 					// absolute difference to series 2. For example, 1200 and 1185 give 15.

@@ -171,7 +171,7 @@ namespace TelroLor
 
                             //Add monitoring data to each list.
                             motionCommandData.time = motionActualData.time = motionErrorData.time = Convert.ToInt32(stData[0]);
-                            motionCommandData.isDouble = motionActualData.isDouble = motionErrorData.isDouble = false;
+                            motionCommandData.isFloat = motionActualData.isFloat = motionErrorData.isFloat = false;
                             // Fields 1 to 3 are parsed as integers. A file holding decimal values
                             // fails here and is reported by the catch below.
                             motionCommandData.value = Convert.ToInt32(stData[1]);

@@ -35,7 +35,7 @@ namespace TelroLor
         {
             public int time;
             public int value;
-            public bool isDouble;
+            public bool isFloat;
         }
 
         // 차트에 삽입될 객체 정의
