@@ -115,7 +115,7 @@ namespace TelroLor
             int subIndex = 1;
             int var = 0;
             // A nonzero result leaves the text box showing its previous value.
-            if (((UniDevice)UniCommunicator).EcatReadObject(index, subIndex, ref var) == 0)
+            if (UniCommunicator.EcatReadObject(index, subIndex, ref var) == 0)
             {
                 String SyncMode = "";
                 switch (var)
@@ -159,7 +159,7 @@ namespace TelroLor
             {
                 case 6:  //homing mode
                     // If the read fails, the rows keep their previous text.
-                    if (((UniDevice)UniCommunicator).EcatReadHomingObject(_axis, ref homing_option, ref accel_search, ref actual_pos, ref actual_vel, ref home_offset, ref home_method, ref speed_switch, ref speed_zero, ref home_accel) == 0)
+                    if (UniCommunicator.EcatReadHomingObject(_axis, ref homing_option, ref accel_search, ref actual_pos, ref actual_vel, ref home_offset, ref home_method, ref speed_switch, ref speed_zero, ref home_accel) == 0)
                     {
                         _roLbArr[_axis, 0].Text = "Homing Option: ";
                         _roTbArr[_axis, 0].Text = homing_option.ToString();
@@ -182,7 +182,7 @@ namespace TelroLor
                     }
                     break;
                 case 8:  // CSP
-                    if (((UniDevice)UniCommunicator).EcatReadCspObject(_axis, ref actual_pos_csp, ref actual_vel_csp, ref target_pos_csp, ref pos_offset_csp, ref pos_act_value) == 0)
+                    if (UniCommunicator.EcatReadCspObject(_axis, ref actual_pos_csp, ref actual_vel_csp, ref target_pos_csp, ref pos_offset_csp, ref pos_act_value) == 0)
                     {
                         _roLbArr[_axis, 0].Text = "Actual Position: ";
                         _roTbArr[_axis, 0].Text = actual_pos_csp.ToString();

@@ -188,7 +188,7 @@ namespace TelroLor {
               // Capture starts only when the drive accepts the trigger condition and returns 0. A
               // nonzero code is logged at level 1 and nothing else happens, so the user sees no
               // message and the Start and Stop buttons stay as they were.
-              result = ((UniDeviceEx)UniCommunicator).SetMonitoringDriveCondition(2, int_triggerPosition, int_triggerDirection);
+              result = UniCommunicator.SetMonitoringDriveCondition(2, int_triggerPosition, int_triggerDirection);
               if (result != 0)
                 Logger.WriteLog("ForMonitoring.buttonMonitoringDriveStart_Click", "Failed to set trigger condition(error code : " + result.ToString() + ")", 1);
               else

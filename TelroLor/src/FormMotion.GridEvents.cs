@@ -302,17 +302,17 @@ namespace TelroLor
                         // commanded with a zero for that field instead of being refused.
                         if (Int32.TryParse(gridMotionMoveJog.Rows[e.RowIndex].Cells[1].Value.ToString(), out nResult))
                         {
-                            nValueVelocity = (int)nResult;
+                            nValueVelocity = nResult;
                         }
 
                         if (Int32.TryParse(gridMotionMoveJog.Rows[e.RowIndex].Cells[2].Value.ToString(), out nResult))
                         {
-                            nValueAccel = (int)nResult;
+                            nValueAccel = nResult;
                         }
 
                         if (Int32.TryParse(gridMotionMoveJog.Rows[e.RowIndex].Cells[3].Value.ToString(), out nResult))
                         {
-                            nValueDecel = (int)nResult;
+                            nValueDecel = nResult;
                         }
 
                         if (Int32.TryParse(gridMotionMoveJog.Rows[e.RowIndex].Cells[4].Value.ToString(), out nResult))
@@ -322,7 +322,7 @@ namespace TelroLor
 
                         if (Int32.TryParse(gridMotionMoveJog.Rows[e.RowIndex].Cells[5].Value.ToString(), out nResult))
                         {
-                            nValueJerkDecel = (int)nResult;
+                            nValueJerkDecel = nResult;
 
                         }
 
@@ -556,12 +556,12 @@ namespace TelroLor
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[2].Value.ToString(), out nResult))
                     {
-                        nValueAccel = (int)nResult;
+                        nValueAccel = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[3].Value.ToString(), out nResult))
                     {
-                        nValueDecel = (int)nResult;
+                        nValueDecel = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[4].Value.ToString(), out nResult))
@@ -571,32 +571,32 @@ namespace TelroLor
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[5].Value.ToString(), out nResult))
                     {
-                        nValueJerkDecel = (int)nResult;
+                        nValueJerkDecel = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[6].Value.ToString(), out nResult))
                     {
-                        nValuePosition0 = (int)nResult;
+                        nValuePosition0 = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[7].Value.ToString(), out nResult))
                     {
-                        nValuePosition1 = (int)nResult;
+                        nValuePosition1 = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[8].Value.ToString(), out nResult))
                     {
-                        nValueCenterX = (int)nResult;
+                        nValueCenterX = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[9].Value.ToString(), out nResult))
                     {
-                        nValueCenterY = (int)nResult;
+                        nValueCenterY = nResult;
                     }
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[10].Value.ToString(), out nResult))
                     {
-                        nValueRadius = (int)nResult;
+                        nValueRadius = nResult;
                     }
 
                     // Every value other than the exact text "CCW" keeps the rotation at 1. "CCW"
@@ -607,7 +607,7 @@ namespace TelroLor
 
                     if (Int32.TryParse(gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[12].Value.ToString(), out nResult))
                     {
-                        nValueAngle = (int)nResult;
+                        nValueAngle = nResult;
                     }
 
                     #endregion

@@ -425,7 +425,7 @@ namespace TelroLor
                     UniCommunicator.AxisData[iId].RequestTouchProbePosition();
                     // The probe count is read through the UniDevice view of UniCommunicator, so
                     // UniCommunicator must be castable to UniDevice.
-                    for (int iTouchProbeIdx = 0; iTouchProbeIdx < ((UniDevice)UniCommunicator).UNI_MAX_TOUCH_PROBE_COUNT; iTouchProbeIdx++)
+                    for (int iTouchProbeIdx = 0; iTouchProbeIdx < UniCommunicator.UNI_MAX_TOUCH_PROBE_COUNT; iTouchProbeIdx++)
                     {
                         // All reads and writes below go to dataGridViewTouchProbeStatus.
                         gridMotionTouchProbeStatus = dataGridViewTouchProbeStatus;

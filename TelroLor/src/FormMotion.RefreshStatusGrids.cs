@@ -374,7 +374,7 @@ namespace TelroLor
                             // A rejected override is logged at level 1 and the loop moves on to
                             // the next axis. The cell keeps the typed value, so the same request
                             // is sent again on every poll while the two rates still differ.
-                            if (((UniDevice)UniCommunicator).OverrideVelocity(axis, appliedOverrdingRate) != SelriVik.UniError.NO_ERR)
+                            if (UniCommunicator.OverrideVelocity(axis, appliedOverrdingRate) != SelriVik.UniError.NO_ERR)
                             {
                                 Logger.WriteLog("FormMotion.gridMotionStatus_CellContentClick", "Failed to set speed overriding rate" +
                                     "(Axis " + axis.ToString() + ", Rate: " + appliedOverrdingRate.ToString() + ")", 1u);

@@ -21,7 +21,7 @@ namespace TelroLor
         private void IoParameter()
         {   int iValue = 0;
             float fValue = 0;
-            ((UniDevice)UniCommunicator).ReadParameter(400, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(400, 0, 1, ref iValue, ref fValue);
             // For inputs 0 to 2, values 0 and 1 pick the No images and 2 and 3 the Nc images, and
             // an odd value means a user input. For example, 2 gives the Nc negative-limit image
             // and 3 the Nc user-input image. Any other value falls back to the same pair as 0.
@@ -48,7 +48,7 @@ namespace TelroLor
                     _imageGreyAxis0Input0 = Image.FromFile(_imageFilePathGreyNoNegativeLimit);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(404, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(404, 0, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -72,7 +72,7 @@ namespace TelroLor
                     _imageGreyAxis0Input1 = Image.FromFile(_imageFilePathGreyNoHome);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(408, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(408, 0, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -96,7 +96,7 @@ namespace TelroLor
                     _imageGreyAxis0Input2 = Image.FromFile(_imageFilePathGreyNoPositiveLimit);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(412, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(412, 0, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 // Input 3 runs the other way round from inputs 0 to 2: here an even value means a
@@ -123,7 +123,7 @@ namespace TelroLor
                     _imageGreyAxis0Input3 = Image.FromFile(_imageFilePathGreyNoUserIn); 
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(416, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(416, 0, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 // Outputs only distinguish 0 and 1. Here 1 selects brake, and every other value,
@@ -141,7 +141,7 @@ namespace TelroLor
                     _imageGreyAxis0Output0 = Image.FromFile(_imageFilePathGreyGeneral);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(420, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(420, 0, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 // On output 1, the value 1 selects trigger-out instead of brake. Any other value
@@ -160,7 +160,7 @@ namespace TelroLor
                     break;
             }
 
-            ((UniDevice)UniCommunicator).ReadParameter(400, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(400, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -184,7 +184,7 @@ namespace TelroLor
                     _imageGreyAxis1Input0 = Image.FromFile(_imageFilePathGreyNoNegativeLimit);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(404, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(404, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -208,7 +208,7 @@ namespace TelroLor
                     _imageGreyAxis1Input1 = Image.FromFile(_imageFilePathGreyNoHome);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(408, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(408, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -232,7 +232,7 @@ namespace TelroLor
                     _imageGreyAxis1Input2 = Image.FromFile(_imageFilePathGreyNoPositiveLimit);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(412, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(412, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -256,7 +256,7 @@ namespace TelroLor
                     _imageGreyAxis1Input3 = Image.FromFile(_imageFilePathGreyNoUserIn);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(416, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(416, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -272,7 +272,7 @@ namespace TelroLor
                     _imageGreyAxis1Output0 = Image.FromFile(_imageFilePathGreyGeneral);
                     break;
             }
-            ((UniDevice)UniCommunicator).ReadParameter(420, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(420, 1, 1, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -375,11 +375,11 @@ namespace TelroLor
                                 // same visible choice. A value not found among the items gives -1.
                                 iTriggerProperty = (this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.InputLevel] as DataGridViewComboBoxCell).Items.IndexOf(this.dataGridViewTouchProbeStatus.Rows[iRow].Cells[(int)GridColumnIndexTouchProbeStatus.InputLevel].Value);
 
-                                iResult = ((UniDevice)UniCommunicator).StartTouchProbe(iAxis, iTouchProbeNumber, iTriggerConfiguration, iTriggerProperty);
+                                iResult = UniCommunicator.StartTouchProbe(iAxis, iTouchProbeNumber, iTriggerConfiguration, iTriggerProperty);
 
                                 // A non-success result from the drive is only logged. The user
                                 // sees no message, unlike the parse and exception paths.
-                                if (iResult != (uint)UniError.NO_ERR)
+                                if (iResult != UniError.NO_ERR)
                                 {
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick",
                                                 "Failed to start touch probe(Axis " + iAxis.ToString() + ", Touch Probe: " + iTouchProbeNumber + ")", (int)Logger.Level.INFO);
@@ -409,9 +409,9 @@ namespace TelroLor
                                 }
                                 // Stopping needs only the axis and probe number. The trigger
                                 // columns are not read, so they may be empty on a stop click.
-                                iResult = ((UniDevice)UniCommunicator).StopTouchProbe(iAxis, iTouchProbeNumber);
+                                iResult = UniCommunicator.StopTouchProbe(iAxis, iTouchProbeNumber);
 
-                                if (iResult != (uint)UniError.NO_ERR)
+                                if (iResult != UniError.NO_ERR)
                                 {
                                     Logger.WriteLog("FormMotion.dataGridViewTouchProbeStatus_CellContentClick",
                                                 "Failed to stop touch probe(Axis " + iAxis.ToString() + ", Touch Probe: " + iTouchProbeNumber + ")", (int)Logger.Level.INFO);
