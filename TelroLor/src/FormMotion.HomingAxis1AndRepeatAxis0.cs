@@ -96,11 +96,11 @@ namespace TelroLor
                         MessageBox.Show("The step count is full or empty(Axis " + axis.ToString() + ")", "Homing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         Logger.WriteLog("FormMotion.bnMotionHomingAxis1Start_Click", "The step count is full or empty(Axis " + axis.ToString() + ")", Logger.LOG_TYPE_ERROR);
                         break;
-                    case 147:
+                    case (int)NmcError.DriveIsNotReady:
                         MessageBox.Show("The drive is not ready(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         Logger.WriteLog("FormMotion.bnMotionHomingAxis1Start_Click", "The drive is not ready(Axis " + axis.ToString() + ")", Logger.LOG_TYPE_ERROR);
                         break;
-                    case 148:
+                    case (int)NmcError.ServoIsNotReady:
                         MessageBox.Show("The servo is not on(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         Logger.WriteLog("FormMotion.bnMotionHomingAxis1Start_Click", "The servo is not on(Axis " + axis.ToString() + ")", Logger.LOG_TYPE_ERROR);
                         break;
@@ -525,11 +525,11 @@ namespace TelroLor
                     {
                         case SelriVik.UniError.NO_ERR:
                             break;
-                        case 147:
+                        case (int)NmcError.DriveIsNotReady:
                             MessageBox.Show("The drive is not ready(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Logger.WriteLog("FormMotion.bnMotionRepeatAxis0Start_Click", "The drive is not ready(Axis " + axis.ToString() + ")", Logger.LOG_TYPE_ERROR);
                             break;
-                        case 148:
+                        case (int)NmcError.ServoIsNotReady:
                             MessageBox.Show("The servo is not on(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Logger.WriteLog("FormMotion.bnMotionRepeatAxis0Start_Click", "The servo is not on(Axis " + axis.ToString() + ")", Logger.LOG_TYPE_ERROR);
                             break;

@@ -657,10 +657,10 @@ namespace TelroLor
                         // box. Any other nonzero code is only logged with the values sent.
                         switch (retVal)
                         {
-                            case 147:
+                            case (int)NmcError.DriveIsNotReady:
                                 MessageBox.Show("The axis " + axisNo.ToString() + " is not drive ready.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 break;
-                            case 148:
+                            case (int)NmcError.ServoIsNotReady:
                                 MessageBox.Show("The axis " + axisNo.ToString() + " is not servo on.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 break;
                             case 0:

@@ -487,15 +487,15 @@ namespace TelroLor
                         ret = UniCommunicator.StartRepeat(axis, repeatCount);
                         switch (ret)
                         {
-                            case 0:
+                            case SelriVik.UniError.NO_ERR:
                                 break;
                             // Return codes 147 and 148 get their own messages. Every other nonzero
                             // code falls to the generic failure.
-                            case 147:
+                            case (int)NmcError.DriveIsNotReady:
                                 MessageBox.Show("The drive is not ready(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The drive is not ready(Axis " + axis.ToString() + ")", 3);
                                 return;
-                            case 148:
+                            case (int)NmcError.ServoIsNotReady:
                                 MessageBox.Show("The servo is not on(Axis " + axis.ToString() + ").", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 Logger.WriteLog("FormMotion.bnMotionRepeatAxis1Start_Click", "The servo is not on(Axis " + axis.ToString() + ")", 3);
                                 return;
