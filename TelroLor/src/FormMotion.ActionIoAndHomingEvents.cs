@@ -743,7 +743,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart start = new ParameterizedThreadStart(this.ThreadEndEditToGrid);
                 this._threadCommitEndEditToGrid = new Thread(start);
-                this._threadCommitEndEditToGrid.Start(3);
+                this._threadCommitEndEditToGrid.Start((int)GridNo.Homing);
             }
         }
 

@@ -160,7 +160,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart jobEndEdit = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(jobEndEdit);
-                _threadCommitEndEditToGrid.Start(1);
+                _threadCommitEndEditToGrid.Start((int)GridNo.MoveJog);
             }
         }
 
@@ -732,7 +732,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart jobEndEdit = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(jobEndEdit);
-                _threadCommitEndEditToGrid.Start(2);
+                _threadCommitEndEditToGrid.Start((int)GridNo.MoveInterpolation);
             }
         }
 
@@ -887,7 +887,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart jobEndEdit = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(jobEndEdit);
-                _threadCommitEndEditToGrid.Start(5);
+                _threadCommitEndEditToGrid.Start((int)GridNo.Operation);
             }
         }
 

@@ -482,24 +482,24 @@ namespace TelroLor
         {
             switch (gridNo)
             {
-                case 0: // Motion - Move
+                case (int)GridNo.Move: // Motion - Move
                     gridMotionMove.EndEdit(); break;
-                case 1: // Motion - Move Jog
+                case (int)GridNo.MoveJog: // Motion - Move Jog
                     gridMotionMoveJog.EndEdit(); break;
-                case 2: // Motion - Move Interpolation
+                case (int)GridNo.MoveInterpolation: // Motion - Move Interpolation
                     gridMotionMoveInterpolation.EndEdit(); break;
-                case 3: // Motion - Homing
+                case (int)GridNo.Homing: // Motion - Homing
                     gridMotionHomingAxis0.EndEdit();
                     gridMotionHomingAxis1.EndEdit();
                     break;
-                case 4: // Motion - Repeat
+                case (int)GridNo.Repeat: // Motion - Repeat
                     gridMotionRepeatAxis0.EndEdit();
                     gridMotionRepeatAxis1.EndEdit();
                     break;
-                case 5: // Motion - Action
+                case (int)GridNo.Operation: // Motion - Action
                     gridMotionAction.EndEdit();
                     break;
-                case 6: // Motion - Touch Probe
+                case (int)GridNo.TouchProbeOperation: // Motion - Touch Probe
                     dataGridViewTouchProbeStatus.EndEdit();
                     break;
                 default: break;

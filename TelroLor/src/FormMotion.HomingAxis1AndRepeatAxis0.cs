@@ -348,7 +348,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart threadStart = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(threadStart);
-                _threadCommitEndEditToGrid.Start(3);
+                _threadCommitEndEditToGrid.Start((int)GridNo.Homing);
             }
         }
 

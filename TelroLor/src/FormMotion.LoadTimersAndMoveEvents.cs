@@ -708,7 +708,7 @@ namespace TelroLor
             {
                 ParameterizedThreadStart threadStart = new ParameterizedThreadStart(ThreadEndEditToGrid);
                 _threadCommitEndEditToGrid = new Thread(threadStart);
-                _threadCommitEndEditToGrid.Start(0);
+                _threadCommitEndEditToGrid.Start((int)GridNo.Move);
             }
         }
     }

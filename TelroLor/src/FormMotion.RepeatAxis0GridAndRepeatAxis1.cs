@@ -308,7 +308,7 @@ namespace TelroLor
                 {
                     ParameterizedThreadStart ts = new ParameterizedThreadStart(this.ThreadEndEditToGrid);
                     _threadCommitEndEditToGrid = new Thread(ts);
-                    _threadCommitEndEditToGrid.Start(4);
+                    _threadCommitEndEditToGrid.Start((int)GridNo.Repeat);
                 }
             }
         }
