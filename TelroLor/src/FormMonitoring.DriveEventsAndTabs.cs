@@ -216,28 +216,28 @@ namespace TelroLor {
     /// indexes must follow the page order of tabControlMonitoring.
     /// </summary>
     private void bnTabRealtime_Click(object sender, EventArgs e) {
-      tabControlMonitoring.SelectedIndex = 0;
+      tabControlMonitoring.SelectedIndex = (int)TabIndexMonitoring.Realtime;
       bnTabRealtime.BackColor = System.Drawing.Color.FromArgb(44, 186, 141);
       bnTabTrack.BackColor = System.Drawing.SystemColors.Control;
       bnTabMotion.BackColor = System.Drawing.SystemColors.Control;
       bnTabDrive.BackColor = System.Drawing.SystemColors.Control;
     }
     private void bnTabTrack_Click(object sender, EventArgs e) {
-      tabControlMonitoring.SelectedIndex = 1;
+      tabControlMonitoring.SelectedIndex = (int)TabIndexMonitoring.Track;
       bnTabRealtime.BackColor = System.Drawing.SystemColors.Control;
       bnTabTrack.BackColor = System.Drawing.Color.FromArgb(44, 186, 141);
       bnTabMotion.BackColor = System.Drawing.SystemColors.Control;
       bnTabDrive.BackColor = System.Drawing.SystemColors.Control;
     }
     private void bnTabMotion_Click(object sender, EventArgs e) {
-      tabControlMonitoring.SelectedIndex = 2;
+      tabControlMonitoring.SelectedIndex = (int)TabIndexMonitoring.Motion;
       bnTabRealtime.BackColor = System.Drawing.SystemColors.Control;
       bnTabTrack.BackColor = System.Drawing.SystemColors.Control;
       bnTabMotion.BackColor = System.Drawing.Color.FromArgb(44, 186, 141);
       bnTabDrive.BackColor = System.Drawing.SystemColors.Control;
     }
     private void bnTabDrive_Click(object sender, EventArgs e) {
-      tabControlMonitoring.SelectedIndex = 3;
+      tabControlMonitoring.SelectedIndex = (int)TabIndexMonitoring.Drive;
       bnTabRealtime.BackColor = System.Drawing.SystemColors.Control;
       bnTabTrack.BackColor = System.Drawing.SystemColors.Control;
       bnTabMotion.BackColor = System.Drawing.SystemColors.Control;

@@ -427,7 +427,7 @@ namespace TelroLor
             // belongs to the other pages, so only the shown page's timers run.
             switch (tabControlMonitoring.SelectedIndex)
             {
-                case 0:
+                case (int)TabIndexMonitoring.Realtime:
                     StopTrackingGraph();
                     StopMotionMonitoring();
                     StopDriveMonitoring();
@@ -492,7 +492,7 @@ namespace TelroLor
                     StartRealtimeAxis1Current();
                     break;
 
-                case 1:
+                case (int)TabIndexMonitoring.Track:
                     // The Track page needs none of the realtime curves, so all twelve are stopped,
                     // checked or not.
                     StopRealtimeAxis0CmdPos();
@@ -512,7 +512,7 @@ namespace TelroLor
 
                     break;
 
-                case 2:
+                case (int)TabIndexMonitoring.Motion:
                     // Same full stop of realtime traces as for the Track page, plus the Track
                     // graph itself.
                     StopRealtimeAxis0CmdPos();
@@ -531,7 +531,7 @@ namespace TelroLor
                     StopDriveMonitoring();
                     break;
 
-                case 3:
+                case (int)TabIndexMonitoring.Drive:
                     // The Drive page stops realtime, track and motion monitoring.
                     StopRealtimeAxis0CmdPos();
                     StopRealtimeAxis0ActPos();
