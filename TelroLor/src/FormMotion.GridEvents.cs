@@ -599,9 +599,9 @@ namespace TelroLor
                         nValueRadius = nResult;
                     }
 
-                    // Every value other than the exact text "CCW" keeps the rotation at 1. "CCW"
+                    // Every value other than the exact text "CCW" keeps the rotation Forward. "CCW"
                     // maps to DirectionDefine.Opposite.
-                    nValueRotation = 1;
+                    nValueRotation = (int)DirectionDefine.Forward;
                     if (gridMotionMoveInterpolation.Rows[e.RowIndex].Cells[11].Value.ToString().Equals("CCW"))
                         nValueRotation = (int)DirectionDefine.Opposite;
 

@@ -410,7 +410,7 @@ namespace TelroLor
         {
             // Index 2 is the touch-probe page, and nothing is requested while another page is
             // shown.
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && (tabMotionMonitor.SelectedIndex == 2))
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && (tabMotionMonitor.SelectedIndex == (int)TapPageIndexMonitor.TourchProbe))
             {
                 DataGridView gridMotionTouchProbeStatus = new DataGridView();
                 int iRowIdx = 0;
