@@ -30,7 +30,7 @@ namespace TelroLor
             {
                 switch (e.ColumnIndex)
                 {
-                    case 1:
+                    case (int)GridColumnIndexOperation.ServoOn:
                         try
                         {
                             // The cell value is compared by reference against the shared grey
@@ -56,7 +56,7 @@ namespace TelroLor
                             Logger.WriteLog("FormMotion.gridMotionAction_CellContentClick", exc.Message, 2);
                             break;
                         }
-                    case 3:
+                    case (int)GridColumnIndexOperation.Stop:
                         // Homing and repeat are stopped before the slow stop so neither sequence
                         // is left running against an axis that is being halted. Progress labels
                         // exist only for axes 0 and 1, so other rows skip the label reset.
@@ -91,7 +91,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 4:
+                    case (int)GridColumnIndexOperation.Reset:
                         // Reset follows the same order as stop: homing and repeat are cancelled
                         // and their labels cleared before the drive command.
                         this.StopHoming(rowIndex);
@@ -123,10 +123,10 @@ namespace TelroLor
                         }
                         break;
 
-                    case 5:
+                    case (int)GridColumnIndexOperation.CurrentPosition:
                         break;
 
-                    case 6:
+                    case (int)GridColumnIndexOperation.SetHome:
                         // Columns 6, 7 and 8 all use this axis's entry in _targetPosition, each
                         // for a different position command.
                         if (this.UniCommunicator.SetHomePosition(rowIndex, this._targetPosition[rowIndex]) != 0)
@@ -136,7 +136,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 7:
+                    case (int)GridColumnIndexOperation.SetCommandPosition:
                         if (this.UniCommunicator.SetCommandPosition(rowIndex, this._targetPosition[rowIndex]) != 0)
                         {
                             Logger.WriteLog("FormMotion.gridMotionAction_CellContentClick", "Failed to set command position(Axis " + rowIndex.ToString() + ", Offset: " + this._targetPosition[rowIndex].ToString(), 1);
@@ -144,7 +144,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 8:
+                    case (int)GridColumnIndexOperation.SetActualPosition:
                         if (this.UniCommunicator.SetActualPosition(rowIndex, this._targetPosition[rowIndex]) != 0)
                         {
                             Logger.WriteLog("FormMotion.gridMotionAction_CellContentClick", "Failed to set command position(Axis " + rowIndex.ToString() + ", Offset: " + this._targetPosition[rowIndex].ToString(), 1);
@@ -152,7 +152,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 9:
+                    case (int)GridColumnIndexOperation.SyncMode:
                         try
                         {
                             cell = this.gridMotionAction.Rows[rowIndex].Cells[10] as DataGridViewComboBoxCell;
@@ -192,10 +192,10 @@ namespace TelroLor
                             Logger.WriteLog("FormMotion.gridMotionAction_CellContentClick", exc.Message, 2);
                             break;
                         }
-                    case 10:
+                    case (int)GridColumnIndexOperation.SyncAxis:
                         break;
 
-                    case 11:
+                    case (int)GridColumnIndexOperation.EmergencyStop:
                         // An emergency stop also cancels homing and repeat first, the same way as
                         // the slow stop.
                         this.StopHoming(rowIndex);
@@ -227,7 +227,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 12:
+                    case (int)GridColumnIndexOperation.MultiturnClear:
                         this.UniCommunicator.MultiturnClear(rowIndex);
                         return;
 
@@ -602,7 +602,7 @@ namespace TelroLor
                 flag = int.TryParse(cellValue.ToString(), out param);
                 switch (e.ColumnIndex)
                 {
-                    case 1:
+                    case (int)GridColumnIndexHoming.Velocity:
                         // A value that does not parse is reported and the stored step stays as it
                         // was. The work file is still rewritten below.
                         if (!flag)
@@ -616,7 +616,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 2:
+                    case (int)GridColumnIndexHoming.Accel:
                         if (!flag)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " acceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -628,7 +628,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 3:
+                    case (int)GridColumnIndexHoming.Decel:
                         if (!flag)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " deceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -640,7 +640,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 4:
+                    case (int)GridColumnIndexHoming.JerkAcc:
                         if (!flag)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " jerk acceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -652,7 +652,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 5:
+                    case (int)GridColumnIndexHoming.JerkDec:
                         if (!flag)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " jerk deceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -664,7 +664,7 @@ namespace TelroLor
                         }
                         break;
 
-                    case 6:
+                    case (int)GridColumnIndexHoming.Direction:
                         cell = this.gridMotionHomingAxis0.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         // The direction is stored inverted against the combo position. Item 0 is
                         // saved as 1, and any other item is saved as 0. The default direction = 1
@@ -681,7 +681,7 @@ namespace TelroLor
                         this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         break;
 
-                    case 7:
+                    case (int)GridColumnIndexHoming.InputPointNo:
                         cell = this.gridMotionHomingAxis0.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         // Point and preCheck, unlike direction and edge, store the combo position
                         // unchanged.
@@ -689,7 +689,7 @@ namespace TelroLor
                         this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         break;
 
-                    case 8:
+                    case (int)GridColumnIndexHoming.Edge:
                         cell = this.gridMotionHomingAxis0.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         // The edge uses the same inversion as direction: combo item 0 is saved as
                         // 1, any other item as 0.
@@ -705,13 +705,13 @@ namespace TelroLor
                         this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         break;
 
-                    case 9:
+                    case (int)GridColumnIndexHoming.Precheck:
                         cell = this.gridMotionHomingAxis0.Rows[rowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
                         step.preCheck = cell.Items.IndexOf(cell.Value);
                         this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         break;
 
-                    case 10:
+                    case (int)GridColumnIndexHoming.Delay:
                         if (!flag)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " delay value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
