@@ -911,7 +911,7 @@ namespace TelroLor
 
                 switch (e.ColumnIndex)
                 {
-                    case 2:
+                    case (int)GridColumnIndexOperation.StopDecelTime:
                         #region Get Stop Time
                         // A value that does not parse leaves the stored value unchanged, with no
                         // warning.
@@ -922,7 +922,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 5:
+                    case (int)GridColumnIndexOperation.CurrentPosition:
                         #region Get Target Position
                         if (Int32.TryParse(gridMotionAction.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), out nResult))
                         {
