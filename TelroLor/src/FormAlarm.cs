@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using SelriVik;
+using EMotionProjectWizard;
 using System.Drawing;
 
 namespace TelroLor
@@ -178,7 +179,7 @@ namespace TelroLor
 			if (isConnected)
 			{
 				// index number method : number = array num + 1
-				returnValue = UniCommunicator.ReadParameter(AlarmHistoryAddress + AxisParamOffset * axisNo, (int)ServoParamIndex.Drive, 1, ref lastAlarmIndex, ref retData);
+				returnValue = UniCommunicator.ReadParameter(AlarmHistoryAddress + AxisParamOffset * axisNo, (int)ServoParamIndex.Drive, (int)eUniParamType.INDEX_INT, ref lastAlarmIndex, ref retData);
 				// A latest index of 0 returns before any row or label is touched, so the grid
 				// keeps whatever it showed last.
 				if (lastAlarmIndex == 0)
@@ -194,7 +195,7 @@ namespace TelroLor
 				{
 					// In reset mode the index word is zeroed first, then each slot in the loop
 					// below.
-					returnValue = UniCommunicator.WriteParameter(AlarmHistoryAddress + AxisParamOffset * axisNo, (int)ServoParamIndex.Drive, 1, 0, 0);
+					returnValue = UniCommunicator.WriteParameter(AlarmHistoryAddress + AxisParamOffset * axisNo, (int)ServoParamIndex.Drive, (int)eUniParamType.INDEX_INT, 0, 0);
 				}
 
 				for (int idx = 0; idx < MaxRowIndex; idx++)
@@ -205,13 +206,13 @@ namespace TelroLor
 					{
 						// Slot address for idx: base + (idx+1)*4. For axis 1 that is 9004 for the
 						// first row and 9060 for the fifteenth.
-						returnValue = UniCommunicator.WriteParameter(AlarmHistoryAddress + AxisParamOffset * axisNo + ((idx + 1) * 4), (int)ServoParamIndex.Drive, 1, 0, 0);
+						returnValue = UniCommunicator.WriteParameter(AlarmHistoryAddress + AxisParamOffset * axisNo + ((idx + 1) * 4), (int)ServoParamIndex.Drive, (int)eUniParamType.INDEX_INT, 0, 0);
 					}
 					else
 					{
 						// alarmHistoryCode is zeroed before each pass, so in reset mode it stays 0
 						// and a successful write shows the row as "0000".
-						returnValue = UniCommunicator.ReadParameter(AlarmHistoryAddress + AxisParamOffset * axisNo + ((idx + 1) * 4), (int)ServoParamIndex.Drive, 1, ref alarmHistoryCode, ref retData);
+						returnValue = UniCommunicator.ReadParameter(AlarmHistoryAddress + AxisParamOffset * axisNo + ((idx + 1) * 4), (int)ServoParamIndex.Drive, (int)eUniParamType.INDEX_INT, ref alarmHistoryCode, ref retData);
 					}
 
 					if (alarmHistoryCode != 0)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using SelriVik;
+using EMotionProjectWizard;
 
 namespace TelroLor
 {
@@ -21,7 +22,7 @@ namespace TelroLor
         private void IoParameter()
         {   int iValue = 0;
             float fValue = 0;
-            UniCommunicator.ReadParameter(400, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(400, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             // For inputs 0 to 2, values 0 and 1 pick the No images and 2 and 3 the Nc images, and
             // an odd value means a user input. For example, 2 gives the Nc negative-limit image
             // and 3 the Nc user-input image. Any other value falls back to the same pair as 0.
@@ -48,7 +49,7 @@ namespace TelroLor
                     _imageGreyAxis0Input0 = Image.FromFile(_imageFilePathGreyNoNegativeLimit);
                     break;
             }
-            UniCommunicator.ReadParameter(404, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(404, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -72,7 +73,7 @@ namespace TelroLor
                     _imageGreyAxis0Input1 = Image.FromFile(_imageFilePathGreyNoHome);
                     break;
             }
-            UniCommunicator.ReadParameter(408, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(408, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -96,7 +97,7 @@ namespace TelroLor
                     _imageGreyAxis0Input2 = Image.FromFile(_imageFilePathGreyNoPositiveLimit);
                     break;
             }
-            UniCommunicator.ReadParameter(412, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(412, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 // Input 3 runs the other way round from inputs 0 to 2: here an even value means a
@@ -123,7 +124,7 @@ namespace TelroLor
                     _imageGreyAxis0Input3 = Image.FromFile(_imageFilePathGreyNoUserIn); 
                     break;
             }
-            UniCommunicator.ReadParameter(416, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(416, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 // Outputs only distinguish 0 and 1. Here 1 selects brake, and every other value,
@@ -141,7 +142,7 @@ namespace TelroLor
                     _imageGreyAxis0Output0 = Image.FromFile(_imageFilePathGreyGeneral);
                     break;
             }
-            UniCommunicator.ReadParameter(420, 0, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(420, 0, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 // On output 1, the value 1 selects trigger-out instead of brake. Any other value
@@ -160,7 +161,7 @@ namespace TelroLor
                     break;
             }
 
-            UniCommunicator.ReadParameter(400, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(400, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -184,7 +185,7 @@ namespace TelroLor
                     _imageGreyAxis1Input0 = Image.FromFile(_imageFilePathGreyNoNegativeLimit);
                     break;
             }
-            UniCommunicator.ReadParameter(404, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(404, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -208,7 +209,7 @@ namespace TelroLor
                     _imageGreyAxis1Input1 = Image.FromFile(_imageFilePathGreyNoHome);
                     break;
             }
-            UniCommunicator.ReadParameter(408, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(408, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -232,7 +233,7 @@ namespace TelroLor
                     _imageGreyAxis1Input2 = Image.FromFile(_imageFilePathGreyNoPositiveLimit);
                     break;
             }
-            UniCommunicator.ReadParameter(412, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(412, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -256,7 +257,7 @@ namespace TelroLor
                     _imageGreyAxis1Input3 = Image.FromFile(_imageFilePathGreyNoUserIn);
                     break;
             }
-            UniCommunicator.ReadParameter(416, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(416, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
@@ -272,7 +273,7 @@ namespace TelroLor
                     _imageGreyAxis1Output0 = Image.FromFile(_imageFilePathGreyGeneral);
                     break;
             }
-            UniCommunicator.ReadParameter(420, 1, 1, ref iValue, ref fValue);
+            UniCommunicator.ReadParameter(420, 1, (int)eUniParamType.INDEX_INT, ref iValue, ref fValue);
             switch (iValue)
             {
                 case 0:
