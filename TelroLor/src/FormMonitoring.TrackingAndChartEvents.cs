@@ -20,14 +20,14 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1DiffPos_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Pos.YIntervalCount; nIdx++)
                     _realtimeAxis1DiffPos.IntDataY[nIdx] = _realtimeAxis1DiffPos.IntDataY[nIdx + 1];
 
                 //Add new data
-                _realtimeAxis1DiffPos.IntDataY[graphMonitoringRealtimeAxis1Pos.YIntervalCount] = UniCommunicator.AxisData[1].ErrorPulse;
+                _realtimeAxis1DiffPos.IntDataY[graphMonitoringRealtimeAxis1Pos.YIntervalCount] = UniCommunicator.AxisData[(int)EnumDefine.AXIS_ID.Y].ErrorPulse;
 
                 // The buffer has already been updated on this thread. Only the redraw is sent to
                 // the UI thread, and it returns so the graph is not drawn twice. If the handle
@@ -60,14 +60,14 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1CmdRpm_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Rpm.YIntervalCount; nIdx++)
                     _realtimeAxis1CmdRpm.DoubleDataY[nIdx] = _realtimeAxis1CmdRpm.DoubleDataY[nIdx + 1];
 
                 //Add new data
-                _realtimeAxis1CmdRpm.DoubleDataY[graphMonitoringRealtimeAxis1Rpm.YIntervalCount] = UniCommunicator.AxisData[1].CommandRpm;
+                _realtimeAxis1CmdRpm.DoubleDataY[graphMonitoringRealtimeAxis1Rpm.YIntervalCount] = UniCommunicator.AxisData[(int)EnumDefine.AXIS_ID.Y].CommandRpm;
 
                 if (this.graphMonitoringRealtimeAxis1Rpm.InvokeRequired)
                 {
@@ -94,14 +94,14 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1ActRpm_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Rpm.YIntervalCount; nIdx++)
                     _realtimeAxis1ActRpm.DoubleDataY[nIdx] = _realtimeAxis1ActRpm.DoubleDataY[nIdx + 1];
 
                 //Add new data
-                _realtimeAxis1ActRpm.DoubleDataY[graphMonitoringRealtimeAxis1Rpm.YIntervalCount] = UniCommunicator.AxisData[1].MotorRpm;
+                _realtimeAxis1ActRpm.DoubleDataY[graphMonitoringRealtimeAxis1Rpm.YIntervalCount] = UniCommunicator.AxisData[(int)EnumDefine.AXIS_ID.Y].MotorRpm;
 
                 if (this.graphMonitoringRealtimeAxis1Rpm.InvokeRequired)
                 {
@@ -127,14 +127,14 @@ namespace TelroLor
         /// </summary>
         private void timerUpdateGraphAxis1Current_Tick(object sender, EventArgs e)
         {
-            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > 1)
+            if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected && UniCommunicator.AxisCount > (int)EnumDefine.AXIS_ID.Y)
             {
                 //Shift data to left 1 step 
                 for (int nIdx = 0; nIdx < graphMonitoringRealtimeAxis1Current.YIntervalCount; nIdx++)
                     _realtimeAxis1Current.DoubleDataY[nIdx] = _realtimeAxis1Current.DoubleDataY[nIdx + 1];
 
                 //Add new data
-                _realtimeAxis1Current.DoubleDataY[graphMonitoringRealtimeAxis1Current.YIntervalCount] = UniCommunicator.AxisData[1].MotorCurrent;
+                _realtimeAxis1Current.DoubleDataY[graphMonitoringRealtimeAxis1Current.YIntervalCount] = UniCommunicator.AxisData[(int)EnumDefine.AXIS_ID.Y].MotorCurrent;
 
                 if (this.graphMonitoringRealtimeAxis1Current.InvokeRequired)
                 {
