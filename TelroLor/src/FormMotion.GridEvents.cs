@@ -40,7 +40,7 @@ namespace TelroLor
                 bTryParsed = Int32.TryParse(temp.ToString(), out nValue);
                 switch (e.ColumnIndex)
                 {
-                    case 1:
+                    case (int)GridColumnIndexMove.Velocity:
                         #region Velocity Check
                         // An invalid entry only raises a warning. The text stays in the cell and
                         // is still written to the work file below.
@@ -52,7 +52,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 2:
+                    case (int)GridColumnIndexMove.Accel:
                         #region Acceletation Check
                         if (!bTryParsed)
                         {
@@ -62,7 +62,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 3:
+                    case (int)GridColumnIndexMove.Decel:
                         #region Dceleration Check
                         if (!bTryParsed)
                         {
@@ -72,7 +72,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 4:
+                    case (int)GridColumnIndexMove.JerkAcc:
                         #region Jerk Acceleration Check
                         if (!bTryParsed)
                         {
@@ -82,7 +82,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 5:
+                    case (int)GridColumnIndexMove.JerkDec:
                         #region Jerk Deceleration Check
                         if (!bTryParsed)
                         {
@@ -92,7 +92,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 6:
+                    case (int)GridColumnIndexMove.Position:
                         #region Position Check
                         if (!bTryParsed)
                         {
@@ -102,7 +102,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 9:
+                    case (int)GridColumnIndexMove.ProfileType:
                         #region IO Point and Edge control
                         // The IO motion types use an input point and an edge, so columns 7 and 8
                         // are unlocked and shown in normal colours.
@@ -182,7 +182,7 @@ namespace TelroLor
 
                 switch (e.ColumnIndex)
                 {
-                    case 1:
+                    case (int)GridColumnIndexMoveJog.Velocity:
                         #region Velocity Check
                         if (!bTryParsed)
                         {
@@ -192,7 +192,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 2:
+                    case (int)GridColumnIndexMoveJog.Accel:
                         #region Acceletation Check
                         if (!bTryParsed)
                         {
@@ -202,7 +202,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 3:
+                    case (int)GridColumnIndexMoveJog.Decel:
                         #region Dceleration Check
                         if (!bTryParsed)
                         {
@@ -212,7 +212,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 4:
+                    case (int)GridColumnIndexMoveJog.JerkAcc:
                         #region Jerk Acceleration Check
                         if (!bTryParsed)
                         {
@@ -222,7 +222,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 5:
+                    case (int)GridColumnIndexMoveJog.JerkDec:
                         #region Jerk Deceleration Check
                         if (!bTryParsed)
                         {
@@ -231,7 +231,7 @@ namespace TelroLor
                         }
                         #endregion
                         break;
-                    case 8:
+                    case (int)GridColumnIndexMoveJog.ProfileType:
                         #region IO Point and Edge control
                         // Both branches set every row. Columns 6 and 7 (point and precheck) are
                         // editable only for "Velocity_IO" and locked in grey for every other type.
@@ -288,7 +288,7 @@ namespace TelroLor
 
             // A header row click reports row -1 and is ignored.
             if (e.RowIndex < 0) return;
-            if (e.ColumnIndex >= 9 && e.ColumnIndex <= 10)
+            if (e.ColumnIndex >= (int)GridColumnIndexMoveJog.RunNegative && e.ColumnIndex <= (int)GridColumnIndexMoveJog.RunPositive)
             {
                 if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 {
@@ -328,7 +328,7 @@ namespace TelroLor
 
                         switch (e.ColumnIndex) // Move Direction
                         {
-                            case 9:
+                            case (int)GridColumnIndexMoveJog.RunNegative:
                                 nDirection = (int)DirectionDefine.Opposite;
                                 break;
                             // The outer check limits columns to 9 and 10, so this default branch
@@ -441,7 +441,7 @@ namespace TelroLor
             if (e.RowIndex < 0) return;
             // Only a left-button release stops the axis. Columns 9 and 10 are the same jog buttons
             // that start motion in CellMouseDown.
-            if (e.ColumnIndex >= 9 && e.ColumnIndex <= 10 && e.Button == MouseButtons.Left)
+            if (e.ColumnIndex >= (int)GridColumnIndexMoveJog.RunNegative && e.ColumnIndex <= (int)GridColumnIndexMoveJog.RunPositive && e.Button == MouseButtons.Left)
             {
                 if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 {
@@ -487,7 +487,7 @@ namespace TelroLor
             int nValue = 0;
 
             if (e.RowIndex < 0) return;
-            if (e.ColumnIndex >= 9 && e.ColumnIndex <= 10)
+            if (e.ColumnIndex >= (int)GridColumnIndexMoveJog.RunNegative && e.ColumnIndex <= (int)GridColumnIndexMoveJog.RunPositive)
             {
                 if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                 {
@@ -624,12 +624,12 @@ namespace TelroLor
 
                 // Column 13 is the run button. Clicks on other columns only parse the row and
                 // change nothing.
-                if (e.ColumnIndex == 13)
+                if (e.ColumnIndex == (int)GridColumnIndexMoveInterpolation.Run)
                 {
                     if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                     {
                         // Move S - Curve Line
-                        if (nIndex == 0)
+                        if (nIndex == (int)GridRowIndexMoveInterpolation.Line)
                         {
                             // Position0 and Position1 are the targets for axes 0 and 1 of the
                             // line.
@@ -641,7 +641,7 @@ namespace TelroLor
                                                             nValuePosition0,
                                                             nValuePosition1, 0);
                         }
-                        else if (nIndex == 1)
+                        else if (nIndex == (int)GridRowIndexMoveInterpolation.ArcRadius)
                         {
                             // Move S - Curve Radius Arc
                             nResult = UniCommunicator.MoveArcRadius(nValueVelocity,
@@ -654,7 +654,7 @@ namespace TelroLor
                                                                 nValueRotation,
                                                                 nValueRadius, 0);
                         }
-                        else if (nIndex == 2)
+                        else if (nIndex == (int)GridRowIndexMoveInterpolation.ArcAngle)
                         {
                             // Move S - Curve Angle Arc
                             nResult = UniCommunicator.MoveArcAngle(nValueVelocity,
@@ -754,7 +754,7 @@ namespace TelroLor
 
                 switch (e.ColumnIndex)
                 {
-                    case 1:
+                    case (int)GridColumnIndexMoveInterpolation.Velocity:
                         #region velocity Check
                         if (!bTryParsed)
                         {
@@ -764,7 +764,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 2:
+                    case (int)GridColumnIndexMoveInterpolation.Accel:
                         #region Acceleration Check
                         if (!bTryParsed)
                         {
@@ -774,7 +774,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 3:
+                    case (int)GridColumnIndexMoveInterpolation.Decel:
                         #region Dceleration Check
                         if (!bTryParsed)
                         {
@@ -784,7 +784,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 4:
+                    case (int)GridColumnIndexMoveInterpolation.JerkAcc:
                         #region Jerk Acceleration Check
                         if (!bTryParsed)
                         {
@@ -794,7 +794,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 5:
+                    case (int)GridColumnIndexMoveInterpolation.JerkDec:
                         #region Jerk Deceleration Check
                         if (!bTryParsed)
                         {
@@ -804,7 +804,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 6:
+                    case (int)GridColumnIndexMoveInterpolation.Position0:
                         #region Position0
                         if (!bTryParsed)
                         {
@@ -814,7 +814,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 7:
+                    case (int)GridColumnIndexMoveInterpolation.Position1:
                         #region Position1
                         if (!bTryParsed)
                         {
@@ -824,7 +824,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 8:
+                    case (int)GridColumnIndexMoveInterpolation.CenterX:
                         #region Center X
                         if (!bTryParsed)
                         {
@@ -834,7 +834,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 9:
+                    case (int)GridColumnIndexMoveInterpolation.CenterY:
                         #region Center Y
                         if (!bTryParsed)
                         {
@@ -844,7 +844,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 10:
+                    case (int)GridColumnIndexMoveInterpolation.Radius:
                         #region Radius
                         if (!bTryParsed)
                         {
@@ -854,7 +854,7 @@ namespace TelroLor
                         #endregion
 
                         break;
-                    case 12:
+                    case (int)GridColumnIndexMoveInterpolation.Angle:
                         #region Angle
                         if (!bTryParsed)
                         {

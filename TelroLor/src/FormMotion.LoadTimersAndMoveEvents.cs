@@ -578,7 +578,7 @@ namespace TelroLor
             // Header clicks have a row index of -1 and are ignored.
             if (e.RowIndex < 0) return;
 
-            if (e.ColumnIndex == 11) // 모션 컬럼
+            if (e.ColumnIndex == (int)GridColumnIndexMove.Run) // 모션 컬럼
             {
                 if (UniCommunicator.Connection == ConnectionStatus.Connected)
                 {

@@ -38,7 +38,7 @@ namespace TelroLor
             {
                 // Column 12 is the Set button and column 13 the Get button. Clicks on other
                 // columns are ignored here.
-                if (e.ColumnIndex == 12) //Set
+                if (e.ColumnIndex == (int)GridColumnIndexRepeat.Set) //Set
                 {
                     if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                     {
@@ -126,7 +126,7 @@ namespace TelroLor
                         return;
                     }
                 }
-                else if (e.ColumnIndex == 13) // Get
+                else if (e.ColumnIndex == (int)GridColumnIndexRepeat.Get) // Get
                 {
                     if (UniCommunicator.Connection == UniCommunicator.ConnectionStatus.Connected)
                     {

@@ -111,7 +111,7 @@ namespace TelroLor
             if ((UniCommunicator.VersionCommunicationMajor > 2) ||
                     (UniCommunicator.VersionCommunicationMajor == 2 && UniCommunicator.VersionCommunicationMinor >= 12))
             {
-                if (e.ColumnIndex == 12)
+                if (e.ColumnIndex == (int)GridColumnIndexRepeat.Set)
                 {
                     if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
                     {
@@ -189,7 +189,7 @@ namespace TelroLor
                         return;
                     }
                 }
-                else if (e.ColumnIndex == 13)
+                else if (e.ColumnIndex == (int)GridColumnIndexRepeat.Get)
                 {
                     if (UniCommunicator.Connection == SelriVik.UniCommunicator.ConnectionStatus.Connected)
                     {
