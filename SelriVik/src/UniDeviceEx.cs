@@ -403,49 +403,49 @@ namespace SelriVik
       if (time <= 0)
         return 1000;
 
-      var id = new StringBuilder(searchIp);
+      var searchIpText = new StringBuilder(searchIp);
       // There is one buffer per field of SearchDeviceInfo. Their capacity limits how many devices
       // the native side can place, whatever the size of devices.
-      var a = new int[0xFFF5];
-      var b = new int[0xFFF5];
-      var c = new int[0xFFF5];
-      var d = new int[0xFFF5];
-      var e = new int[0xFFF5];
-      var f = new int[0xFFF5];
-      var g = new int[0xFFF5];
-      var h = new int[0xFFF5];
-      var j = new int[0xFFF5];
+      var ip1s = new int[0xFFF5];
+      var ip2s = new int[0xFFF5];
+      var ip3s = new int[0xFFF5];
+      var ip4s = new int[0xFFF5];
+      var productCodes = new int[0xFFF5];
+      var hardwareTypes = new int[0xFFF5];
+      var versions1 = new int[0xFFF5];
+      var versions2 = new int[0xFFF5];
+      var versions3 = new int[0xFFF5];
 
       try
       {
-        int count1;
+        int foundCount;
 
         // Each output goes in as its first array element. Int is blittable, so the array is pinned
         // and native code can fill consecutive entries. Entry i of all nine arrays describes the
         // same device.
-        ret = eUniSearchEthernetDevices(id, out count1, out a[0], out b[0], out c[0], out d[0], out e[0], out f[0], out g[0], out h[0], out j[0], time);
+        ret = eUniSearchEthernetDevices(searchIpText, out foundCount, out ip1s[0], out ip2s[0], out ip3s[0], out ip4s[0], out productCodes[0], out hardwareTypes[0], out versions1[0], out versions2[0], out versions3[0], time);
 
         if (ret == eUniError.UNIERR_NOERROR)
         {
-          count = count1;
+          count = foundCount;
 
           // count is set before this check. A caller whose devices array is too short still learns
           // how many were found, gets 133 back, and no entry of devices is written.
-          if (devices.Count() < count1)
+          if (devices.Count() < foundCount)
             ret = 133;
           else
           {
-            for (int i = 0; i < count1; i++)
+            for (int i = 0; i < foundCount; i++)
             {
-              devices[i].IP1 = a[i];
-              devices[i].IP2 = b[i];
-              devices[i].IP3 = c[i];
-              devices[i].IP4 = d[i];
-              devices[i].ProductCode = e[i];
-              devices[i].HardwareType = f[i];
-              devices[i].Version1 = g[i];
-              devices[i].Version2 = h[i];
-              devices[i].Version3 = j[i];
+              devices[i].IP1 = ip1s[i];
+              devices[i].IP2 = ip2s[i];
+              devices[i].IP3 = ip3s[i];
+              devices[i].IP4 = ip4s[i];
+              devices[i].ProductCode = productCodes[i];
+              devices[i].HardwareType = hardwareTypes[i];
+              devices[i].Version1 = versions1[i];
+              devices[i].Version2 = versions2[i];
+              devices[i].Version3 = versions3[i];
             }
           }
         }
@@ -455,16 +455,16 @@ namespace SelriVik
         ret = eUniError.UNIERR_FAIL;
       }
 
-      id = null;
-      a = null;
-      b = null;
-      c = null;
-      d = null;
-      e = null;
-      f = null;
-      g = null;
-      h = null;
-      j = null;
+      searchIpText = null;
+      ip1s = null;
+      ip2s = null;
+      ip3s = null;
+      ip4s = null;
+      productCodes = null;
+      hardwareTypes = null;
+      versions1 = null;
+      versions2 = null;
+      versions3 = null;
 
       return ret;
     }
