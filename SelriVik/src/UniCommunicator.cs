@@ -528,8 +528,8 @@ namespace SelriVik
         {
             int result = 0;
             int[] data = new int[ComDataCount];
-            int[] dataCommand = new int[ComDataCount];
-            int[] dataActual = new int[ComDataCount];
+            int[] actualData = new int[ComDataCount];
+            int[] errorData = new int[ComDataCount];
 
             // comType is a snapshot taken when the thread starts, and connect and disconnect use
             // it. The RS232 branches further down read the ComType property instead, so ComType
@@ -862,13 +862,12 @@ namespace SelriVik
                     if (VersionCommunicationMajor > 2 || (VersionCommunicationMajor == 2 && VersionCommunicationMinor >= 5))
                     {
                         Array.Clear(data, 0, ComDataCount);
-                        Array.Clear(dataCommand, 0, ComDataCount);
-                        Array.Clear(dataActual, 0, ComDataCount);
+                        Array.Clear(actualData, 0, ComDataCount);
+                        Array.Clear(errorData, 0, ComDataCount);
 
                         // The three arrays are passed as the command, actual and error out
-                        // arguments in that order. So here dataCommand receives the actual pulses
-                        // and dataActual the error pulses, whatever their names say.
-                        result = GetAllPulse(data, dataCommand, dataActual);
+                        // arguments in that order.
+                        result = GetAllPulse(data, actualData, errorData);
                         switch (result)
                         {
                             case UniError.Code.UNI_ERROR_NONE:
@@ -900,8 +899,8 @@ namespace SelriVik
                         for (int i = 0; i < AxisData.Count; i++)
                         {
                             AxisData[i].CommandPulse = data[i];
-                            AxisData[i].ActualPulse = dataCommand[i];
-                            AxisData[i].ErrorPulse = dataActual[i];
+                            AxisData[i].ActualPulse = actualData[i];
+                            AxisData[i].ErrorPulse = errorData[i];
                         }
 
                         // A write wrapper holding the event sends the loop back to its Wait; a
@@ -926,15 +925,15 @@ namespace SelriVik
                     else
                     {
                         Array.Clear(data, 0, ComDataCount);
-                        Array.Clear(dataCommand, 0, ComDataCount);
-                        Array.Clear(dataActual, 0, ComDataCount);
+                        Array.Clear(actualData, 0, ComDataCount);
+                        Array.Clear(errorData, 0, ComDataCount);
                         if (VersionCommunicationMajor > 2 || (VersionCommunicationMajor == 2 && VersionCommunicationMinor >= 5))
                         {
-                            result = GetAllPosition(data, dataCommand, dataActual);
+                            result = GetAllPosition(data, actualData, errorData);
                         }
                         else
                         {
-                            result = GetAllPosition(data, dataCommand);
+                            result = GetAllPosition(data, actualData);
                         }
                         switch (result)
                         {
@@ -959,11 +958,11 @@ namespace SelriVik
                         for (int i = 0; i < AxisData.Count; i++)
                         {
                             AxisData[i].CommandPosition = data[i];
-                            AxisData[i].ActualPosition = dataCommand[i];
+                            AxisData[i].ActualPosition = actualData[i];
 
                             if (VersionCommunicationMajor > 2 || (VersionCommunicationMajor == 2 && VersionCommunicationMinor >= 5))
                             {
-                                AxisData[i].ErrorPosition = dataActual[i];
+                                AxisData[i].ErrorPosition = errorData[i];
                             }
                             else
                             {
@@ -971,7 +970,7 @@ namespace SelriVik
                                 // derived as |command - actual|; 1000 and 990 give 10. The sign is
                                 // lost. A difference that wraps to int.MinValue makes Math.Abs
                                 // throw OverflowException.
-                                AxisData[i].ErrorPosition = Math.Abs(data[i] - dataCommand[i]);
+                                AxisData[i].ErrorPosition = Math.Abs(data[i] - actualData[i]);
                             }
                         }
                     }
