@@ -140,13 +140,13 @@ namespace SelriVik
             // branches throw IndexOutOfRangeException.
             bool[] bData = new bool[communicator.ComDataCount];
             int[] iData = new int[communicator.ComDataCount];
-            int[] dData = new int[communicator.ComDataCount];
+            int[] firstLatchData = new int[communicator.ComDataCount];
             float[] fData = new float[communicator.ComDataCount];
             int i, j, k;
 
             Array.Clear(bData, 0, communicator.ComDataCount);
             Array.Clear(iData, 0, communicator.ComDataCount);
-            Array.Clear(dData, 0, communicator.ComDataCount);
+            Array.Clear(firstLatchData, 0, communicator.ComDataCount);
             Array.Clear(fData, 0, communicator.ComDataCount);
 
             switch (Name)
@@ -1145,10 +1145,10 @@ namespace SelriVik
                     // returned error is the last channel's code.
                     for (k = 0; k < MaxTouchProbeCount; k++)
                     {
-                        error = communicator.GetTouchProbePosition(communicator.AxisNo, k, iData, dData);
+                        error = communicator.GetTouchProbePosition(communicator.AxisNo, k, iData, firstLatchData);
 
                         // NotSupportCommand is not logged. That channel still stores iData and
-                        // dData, which at that point hold zeros or the previous channel's values,
+                        // firstLatchData, which at that point hold zeros or the previous channel's values,
                         // depending on what the call wrote.
                         if ((error != 0) && (error != 7) && (error != (int)UniError.NotSupportCommand))
                         {
@@ -1157,11 +1157,11 @@ namespace SelriVik
                         }
 
                         // Latched positions come from iData, and the first-latch positions come
-                        // from dData, both at indices 0 and 1.
+                        // from firstLatchData, both at indices 0 and 1.
                         communicator.MotorIndexLatchPosition[k] = iData[0];
                         communicator.StrobeLatchPosition[k] = iData[1];
-                        communicator.MotorIndexFirstLatchPosition[k] = dData[0];
-                        communicator.StrobeFirstLatchPosition[k] = dData[1];
+                        communicator.MotorIndexFirstLatchPosition[k] = firstLatchData[0];
+                        communicator.StrobeFirstLatchPosition[k] = firstLatchData[1];
                     }
                     break;
 
@@ -1198,7 +1198,7 @@ namespace SelriVik
 
             bData = null;
             iData = null;
-            dData = null;
+            firstLatchData = null;
             fData = null;
 
             return error;
