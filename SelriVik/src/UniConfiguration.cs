@@ -247,19 +247,19 @@ namespace SelriVik
                     // missing Name leaves null.
                     if(ConfigurationXmlNode.Name.Contains("Version"))
                     {
-                        foreach (XmlNode fileNameXmlNode in ConfigurationXmlNode.ChildNodes)
+                        foreach (XmlNode childNode in ConfigurationXmlNode.ChildNodes)
                         {
-                            if(fileNameXmlNode.Name.Equals("Major"))
+                            if(childNode.Name.Equals("Major"))
                             {
-                                VersionMajor = Convert.ToInt32(fileNameXmlNode.InnerText);
+                                VersionMajor = Convert.ToInt32(childNode.InnerText);
                             }
-                            else if(fileNameXmlNode.Name.Equals("Minor"))
+                            else if(childNode.Name.Equals("Minor"))
                             {
-                                VersionMinor = Convert.ToInt32(fileNameXmlNode.InnerText);
+                                VersionMinor = Convert.ToInt32(childNode.InnerText);
                             }
-                            else if (fileNameXmlNode.Name.Equals("Patch"))
+                            else if (childNode.Name.Equals("Patch"))
                             {
-                                VersionPatch = Convert.ToInt32(fileNameXmlNode.InnerText);
+                                VersionPatch = Convert.ToInt32(childNode.InnerText);
                             }
                         }
                     }
@@ -267,43 +267,43 @@ namespace SelriVik
                     {
                         Manufacturer manufacturer;
                         manufacturer = new Manufacturer();
-                        foreach (XmlNode fileNameXmlNode in ConfigurationXmlNode.ChildNodes)
+                        foreach (XmlNode childNode in ConfigurationXmlNode.ChildNodes)
                         {
-                            if (fileNameXmlNode.Name.Equals("No"))
+                            if (childNode.Name.Equals("No"))
                             {
-                                manufacturer.no = Convert.ToInt32(fileNameXmlNode.InnerText);
+                                manufacturer.no = Convert.ToInt32(childNode.InnerText);
                             }
-                            else if (fileNameXmlNode.Name.Equals("Name"))
+                            else if (childNode.Name.Equals("Name"))
                             {
-                                manufacturer.name = fileNameXmlNode.InnerText;
+                                manufacturer.name = childNode.InnerText;
                             }
-                            else if (fileNameXmlNode.Name.Contains("MotorSize"))
+                            else if (childNode.Name.Contains("MotorSize"))
                             {
                                 MotorSize motorSize;
                                 motorSize = new MotorSize();
-                                foreach (XmlNode MotorSizeFileNameXmlNode in fileNameXmlNode.ChildNodes)
+                                foreach (XmlNode sizeChildNode in childNode.ChildNodes)
                                 {
-                                    if (MotorSizeFileNameXmlNode.Name.Equals("No"))
+                                    if (sizeChildNode.Name.Equals("No"))
                                     {
-                                        motorSize.no = Convert.ToInt32(MotorSizeFileNameXmlNode.InnerText);
+                                        motorSize.no = Convert.ToInt32(sizeChildNode.InnerText);
                                     }
-                                    else if (MotorSizeFileNameXmlNode.Name.Equals("Name"))
+                                    else if (sizeChildNode.Name.Equals("Name"))
                                     {
-                                        motorSize.name = MotorSizeFileNameXmlNode.InnerText;
+                                        motorSize.name = sizeChildNode.InnerText;
                                     }
-                                    else if (MotorSizeFileNameXmlNode.Name.Contains("Part"))
+                                    else if (sizeChildNode.Name.Contains("Part"))
                                     {
                                         Part part;
                                         part = new Part();
-                                        foreach (XmlNode PartFileNameXmlNode in MotorSizeFileNameXmlNode.ChildNodes)
+                                        foreach (XmlNode partChildNode in sizeChildNode.ChildNodes)
                                         {
-                                            if (PartFileNameXmlNode.Name.Equals("No"))
+                                            if (partChildNode.Name.Equals("No"))
                                             {
-                                                part.no = Convert.ToInt32(PartFileNameXmlNode.InnerText);
+                                                part.no = Convert.ToInt32(partChildNode.InnerText);
                                             }
-                                            else if (PartFileNameXmlNode.Name.Equals("Name"))
+                                            else if (partChildNode.Name.Equals("Name"))
                                             {
-                                                part.name = PartFileNameXmlNode.InnerText;
+                                                part.name = partChildNode.InnerText;
                                             }
                                         }
 
