@@ -218,8 +218,8 @@ namespace SelriVik
             if (month > 12)
                 return -2;
 
-            string filePath = Logger.DirectoryPath + @"\" + string.Format("{0:D4}", year) + @"\" + string.Format("{0:D2}", month);
-            DirectoryInfo di = new DirectoryInfo(filePath);
+            string dirPath = Logger.DirectoryPath + @"\" + string.Format("{0:D4}", year) + @"\" + string.Format("{0:D2}", month);
+            DirectoryInfo di = new DirectoryInfo(dirPath);
             try
             {
                 if (!di.Exists)
