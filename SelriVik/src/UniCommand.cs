@@ -119,7 +119,7 @@ namespace SelriVik
                     break;
 
                 default:
-                    error = (int)UniError.NotExistCommand;
+                    error = UniError.NotExistCommand;
                     break;
             }
 
@@ -926,14 +926,14 @@ namespace SelriVik
                     // A device that does not support STO I/O is reported as success. Nothing is
                     // logged for it, and the caller receives Success. The STO buffers are passed
                     // directly, so this branch has no decoding step.
-                    if (error == (int)UniError.NotSupportCommand)
+                    if (error == UniError.NotSupportCommand)
                     {
-                        error = (int)UniError.Success;
+                        error = UniError.Success;
                     }
 
                     // Unlike the other branches, this one does not exempt error 7. Any code other
                     // than Success is logged.
-                    if ((error != (int)UniError.Success) && (error != (int)UniError.NotSupportCommand))
+                    if ((error != UniError.Success) && (error != UniError.NotSupportCommand))
                     {
                         Logger.WriteLog("UniCommand.DoWork", "Failed to get axis error(axis " + communicator.AxisNo.ToString() + "). error code : " + error.ToString(), 0x01);
                     }
@@ -1150,7 +1150,7 @@ namespace SelriVik
                         // NotSupportCommand is not logged. That channel still stores iData and
                         // firstLatchData, which at that point hold zeros or the previous channel's values,
                         // depending on what the call wrote.
-                        if ((error != 0) && (error != 7) && (error != (int)UniError.NotSupportCommand))
+                        if ((error != 0) && (error != 7) && (error != UniError.NotSupportCommand))
                         {
                             Logger.WriteLog("UniCommand.DoWork", "Failed to get latch position(axis " + communicator.AxisNo.ToString() + "). error code : " + error.ToString(), 0x01);
                             continue;
@@ -1192,7 +1192,7 @@ namespace SelriVik
                 // Unknown axis command names return NotExistCommand and change no communicator
                 // state.
                 default:
-                    error = (int)UniError.NotExistCommand;
+                    error = UniError.NotExistCommand;
                     break;
             }
 

@@ -402,7 +402,7 @@ namespace SelriVik
                     manufacturer.no = item.no;
                     manufacturer.name = item.name;
                     if (item.motors != null)
-                        manufacturer.motors = item.motors.ToList() as List<UniConfiguration.MotorSize>;
+                        manufacturer.motors = item.motors.ToList();
                     ret = true;
                     break;
                 }
@@ -425,7 +425,7 @@ namespace SelriVik
                             motorSize.no = node.no;
                             motorSize.name = node.name;
                             if (node.parts != null)
-                                motorSize.parts = node.parts.ToList() as List<Part>;
+                                motorSize.parts = node.parts.ToList();
                             ret = true;
                             break;
                         }
