@@ -1308,7 +1308,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -1349,7 +1349,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.ReadParameter(paramNo, axisNo, dataType, ref data, ref fdata);
@@ -1381,7 +1381,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetErrorCode(axisNo, ref error);
@@ -1415,7 +1415,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetDriveStatus(axisNo, status, fstatus);
@@ -1454,7 +1454,7 @@ namespace SelriVik
             {
                 alarm = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetDriveAlarm(axisNo, ref alarm);
@@ -1488,7 +1488,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetMotionStatus(axisNo, status);
@@ -1521,7 +1521,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetMotionAlarm(axisNo, ref alarm);
@@ -1617,7 +1617,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetCommandRpm(axisNo, ref rpm);
@@ -1651,7 +1651,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetMotorRpm(axisNo, ref rpm);
@@ -1685,7 +1685,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetMotorCurrent(axisNo, ref current);
@@ -1724,7 +1724,7 @@ namespace SelriVik
             {
                 voltage = 0.0f;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetDcLinkVoltage(axisNo, ref voltage);
@@ -1758,7 +1758,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetDeviceTemperature(axisNo, ref temperature);
@@ -1792,7 +1792,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetCpuTemperature(axisNo, ref temperature);
@@ -1828,7 +1828,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetAllPulse(commandPulse, actualPulse, errorPulse);
@@ -1863,7 +1863,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -1906,7 +1906,7 @@ namespace SelriVik
             {
                 position = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetCommandPosition(axisNo, ref position);
@@ -1940,7 +1940,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -1983,7 +1983,7 @@ namespace SelriVik
             {
                 position = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetActualPosition(axisNo, ref position);
@@ -2017,7 +2017,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2057,7 +2057,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetAllPosition(commandPosition, actualPosition);
@@ -2091,7 +2091,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetAllPosition(commandPosition, actualPosition, errorPosition);
@@ -2125,7 +2125,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2162,7 +2162,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetServoOn(axisNo, ref enable);
@@ -2196,7 +2196,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2234,7 +2234,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2273,7 +2273,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2311,7 +2311,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2349,7 +2349,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             // Requires CM 1.9 or newer. 0.x and 1.0 to 1.8 return -3 before any device call or
@@ -2401,7 +2401,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             // Same CM 1.9 gate as OverrideVelocity, checked before the event is reset.
@@ -2450,7 +2450,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2488,7 +2488,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetSyncAxis(axisNo, ref enable, ref syncAxisNo);
@@ -2522,7 +2522,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2560,7 +2560,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2598,7 +2598,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2636,7 +2636,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2674,7 +2674,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2712,7 +2712,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2750,7 +2750,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2788,7 +2788,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2826,7 +2826,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2864,7 +2864,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2902,7 +2902,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -2945,7 +2945,7 @@ namespace SelriVik
             {
                 syncVelocity = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetSyncVelocityFromCircleAngle(centerX, centerY, rotateCount, angle, velocity, position, ref syncVelocity);
@@ -2979,7 +2979,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3017,7 +3017,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3055,7 +3055,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3093,7 +3093,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetHomingStep(axisNo, stepNo, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref direction, ref point, ref edge, ref preCheck, ref delay);
@@ -3132,7 +3132,7 @@ namespace SelriVik
             {
                 count = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetHomingStepCount(axisNo, ref count);
@@ -3166,7 +3166,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3215,7 +3215,7 @@ namespace SelriVik
                 jerkDec = 0;
                 position = 0;
 
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetHomingShift(axisNo, ref use, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref position);
@@ -3249,7 +3249,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3287,7 +3287,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3325,7 +3325,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3363,7 +3363,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3496,7 +3496,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3567,7 +3567,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3634,7 +3634,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3701,7 +3701,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3768,7 +3768,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3806,7 +3806,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3873,7 +3873,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -3998,7 +3998,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4094,7 +4094,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4132,7 +4132,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4199,7 +4199,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4237,7 +4237,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4474,7 +4474,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4511,7 +4511,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetRepeatPosition(axis, index, ref enable, ref absolute, ref inPosition, ref profile, ref position, ref velocity, ref accel, ref decel, ref jerkAcc, ref jerkDec, ref delay);
@@ -4541,7 +4541,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4575,7 +4575,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -4609,7 +4609,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.GetRepeatStatus(axis, ref repeating, ref index);
@@ -4642,7 +4642,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.EcatReadEscRegister(addr, ref reg_val);
@@ -4671,7 +4671,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             result = base.EcatReadObject(idx, subidx, ref ecat_obj);
@@ -4699,7 +4699,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.EcatReadStatus(axis, ref al_status, ref al_status_code, ref control_word,
@@ -4728,7 +4728,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.EcatReadHomingObject(axis, ref homing_option, ref accel_during_search_for_zero, ref actual_pos, ref actual_vel, ref home_offset,
@@ -4757,7 +4757,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.EcatReadCspObject(axis, ref actual_pos, ref actual_vel, ref target_pos, ref pos_offset, ref following_err_actual_val);
@@ -4841,7 +4841,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseInitialParameter(ref operating_mode, ref input_mode, ref motor_direction, ref gain_sel);
@@ -4868,7 +4868,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulsePGain(ref pGain);
@@ -4895,7 +4895,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseDGain(ref dGain);
@@ -4922,7 +4922,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseRunCurrent(ref current);
@@ -4949,7 +4949,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseStopCurrent(ref current);
@@ -4976,7 +4976,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseResolution(ref resolution);
@@ -5003,7 +5003,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseErrorStatus(ref status);
@@ -5030,7 +5030,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseInductance(ref inductance);
@@ -5057,7 +5057,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseResistance(ref resistance);
@@ -5084,7 +5084,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseCommandPulse(ref pulse);
@@ -5111,7 +5111,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseCommandRpm(ref rpm);
@@ -5138,7 +5138,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseActualPulse(ref pulse);
@@ -5165,7 +5165,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseErrorPulse(ref pulse);
@@ -5192,7 +5192,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseActualRpm(ref rpm);
@@ -5219,7 +5219,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseCurrent(ref current);
@@ -5246,7 +5246,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseDcLinkVoltage(ref voltage);
@@ -5273,7 +5273,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseDriveTemperature(ref driveTemp);
@@ -5300,7 +5300,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseCpuTemperature(ref cpuTemp);
@@ -5327,7 +5327,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseMotionStatus(ref status);
@@ -5354,7 +5354,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseInputStatus(ref input);
@@ -5381,7 +5381,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseOutputStatus(ref output);
@@ -5408,7 +5408,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.ReadPulseParameter(paramNo, ref data, ref fdata);
@@ -5438,7 +5438,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.WritePulseParameter(paramNo, data, fdata);
@@ -5468,7 +5468,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.InitializePulseParameter();
@@ -5496,7 +5496,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5531,7 +5531,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetMonitoringDriveAxisNumber(ref axisNo);
@@ -5562,7 +5562,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5597,7 +5597,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetMonitoringDriveType(ref type0, ref type1);
@@ -5628,7 +5628,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5669,7 +5669,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetMonitoringDriveCondition(ref command, ref position, ref direction);
@@ -5700,7 +5700,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5742,7 +5742,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             if (data0.Length < ComDataCount)
@@ -5794,7 +5794,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5829,7 +5829,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetDriveTrackingData(axisNo, dataIndex, requestCount, ref receivedCount, data);
@@ -5860,7 +5860,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -5892,7 +5892,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetAutoTuneState(axisNo, ref state);
@@ -5929,7 +5929,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             UniCommand command = new UniCommand("GetSystemMemoryCm");
@@ -5944,7 +5944,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetSystemMemoryCm(address, count, data);
@@ -5982,7 +5982,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             UniCommand command = new UniCommand("GetPlcPoints");
@@ -5997,7 +5997,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetPlcPoints(address, count, data);
@@ -6033,7 +6033,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
@@ -6075,7 +6075,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             UniCommand command = new UniCommand("GetSystemMemoryCpu1");
@@ -6090,7 +6090,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetSystemMemoryCpu1(address, count, data);
@@ -6128,7 +6128,7 @@ namespace SelriVik
 
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             UniCommand command = new UniCommand("GetSystemMemoryCpu2");
@@ -6143,7 +6143,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             int result = base.GetSystemMemoryCpu2(address, count, data);
@@ -6210,7 +6210,7 @@ namespace SelriVik
         {
             if (Connection != ConnectionStatus.Connected)
             {
-                return -2;
+                return (int)UniSystemCommErrorCode.NotConnected;
             }
 
             WaitComEvent.Reset();
