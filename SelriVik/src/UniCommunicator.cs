@@ -1231,7 +1231,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetOsVersion", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1260,7 +1260,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDeviceType", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1289,7 +1289,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetAxisCount", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1333,7 +1333,7 @@ namespace SelriVik
             // Set on failure as well, so a failed write does not leave the polling thread blocked.
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.WriteParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1369,7 +1369,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1401,7 +1401,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetErrorCode", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1435,7 +1435,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDriveStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1474,7 +1474,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDriveAlarm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1508,7 +1508,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMotionStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1541,7 +1541,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMotionAlarm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1572,7 +1572,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMotionDone", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1603,7 +1603,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetConfiguration", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1637,7 +1637,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetCommandRpm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1671,7 +1671,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMotorRpm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1705,7 +1705,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMotorCurrent", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1744,7 +1744,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDcLinkVoltage", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1778,7 +1778,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDeviceTemperature", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1812,7 +1812,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetCpuTemperature", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1849,7 +1849,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetAllPulse", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1887,7 +1887,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetCommandPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1926,7 +1926,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetCommandPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -1964,7 +1964,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetActualPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2003,7 +2003,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetActualPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2041,7 +2041,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetHomePosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2077,7 +2077,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetAllPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2111,7 +2111,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetAllPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2149,7 +2149,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetServoOn", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2182,7 +2182,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetServoOn", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2220,7 +2220,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.Reset", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2258,7 +2258,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.Reset", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2297,7 +2297,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SlowStop", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2335,7 +2335,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EmergencyStop", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2386,7 +2386,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.OverrideVelocity", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2436,7 +2436,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.OverridePosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2474,7 +2474,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetSyncAxis", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2508,7 +2508,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSyncAxis", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2546,7 +2546,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveSCurve", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2584,7 +2584,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveSCurveIo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2622,7 +2622,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.Move", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2660,7 +2660,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveTrapezoidal", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2698,7 +2698,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveTrapezoidalIo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2736,7 +2736,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveVelocity", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2774,7 +2774,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveVelocityIo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2812,7 +2812,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveLine", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2850,7 +2850,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveArcRadius", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2888,7 +2888,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveArcAngle", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2926,7 +2926,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.MoveCircleAngle", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -2965,7 +2965,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSyncVelocityFromCircleAngle", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3003,7 +3003,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.AddHomingStep", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3041,7 +3041,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.RemoveHomingStep", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3079,7 +3079,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.RemoveAllHomingStep", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3113,7 +3113,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetHomingStep", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3152,7 +3152,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetHomingStepCount", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3190,7 +3190,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetHomingShift", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3235,7 +3235,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetHomingShift", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3273,7 +3273,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartHoming", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3311,7 +3311,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartHomingMethod", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3349,7 +3349,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartHomingMethodEx", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3387,7 +3387,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StopHoming", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3419,7 +3419,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.IsHoming", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3452,7 +3452,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetHomingResult", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3482,7 +3482,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetHomingResult", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3520,7 +3520,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetInpositionPulseRange", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3553,7 +3553,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetInpositionPulseRange", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3591,7 +3591,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetInpositionDuration", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3620,7 +3620,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetInpositionPulseRange", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3658,7 +3658,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetInpositionTimeout", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3687,7 +3687,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetInpositionTimeout", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3725,7 +3725,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetSoftwarePositionLimit", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3754,7 +3754,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSoftwarePositionLimit", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3792,7 +3792,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartTouchProbe", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3830,7 +3830,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StopTouchProbe", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3859,7 +3859,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetTouchProbePosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3897,7 +3897,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetOutput", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3925,7 +3925,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetIoData", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3954,7 +3954,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSignalStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -3983,7 +3983,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetStoIo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4022,7 +4022,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetTriggerOn", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4051,7 +4051,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetTriggerOn", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4080,7 +4080,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetTriggerCount", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4118,7 +4118,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ResetTrigger", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4156,7 +4156,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetLoopback", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4185,7 +4185,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetLoopback", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4223,7 +4223,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartMonitoring", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4261,7 +4261,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StopMonitoring", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4290,7 +4290,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringInfo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4319,7 +4319,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringInfo", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4349,7 +4349,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ConnectToUsb", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4378,7 +4378,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.DisconnectToUsb", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4406,7 +4406,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ConnectToUsb", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4434,7 +4434,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.DisconnectToUsb", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4457,7 +4457,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetUsbDevices", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4494,7 +4494,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetRepeatPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4527,7 +4527,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetRepeatPosition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4561,7 +4561,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartRepeat", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4595,7 +4595,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StopRepeat", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4625,7 +4625,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetRepeatStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4658,7 +4658,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EcatReadEscRegister", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4687,7 +4687,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EcatReadObject", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4716,7 +4716,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EcatReadStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4745,7 +4745,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EcatReadHomingObject", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4773,7 +4773,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EcatReadCspObject", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4799,7 +4799,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadOsVersion", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4826,7 +4826,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadProductNumber", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4857,7 +4857,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseInitialParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4884,7 +4884,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulsePGain", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4911,7 +4911,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseDGain", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4938,7 +4938,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseRunCurrent", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4965,7 +4965,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseStopCurrent", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -4992,7 +4992,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseResolution", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5019,7 +5019,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseErrorStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5046,7 +5046,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseInductance", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5073,7 +5073,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseResistance", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5100,7 +5100,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseCommandPulse", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5127,7 +5127,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseCommandRpm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5154,7 +5154,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseActualPulse", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5181,7 +5181,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseErrorPulse", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5208,7 +5208,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseActualRpm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5235,7 +5235,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseCurrent", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5262,7 +5262,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseDcLinkVoltage", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5289,7 +5289,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseDriveTemperature", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5316,7 +5316,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseCpuTemperature", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5343,7 +5343,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseMotionStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5370,7 +5370,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseInputStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5397,7 +5397,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseOutputStatus", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5424,7 +5424,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadPulseParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5454,7 +5454,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.WritePulseParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5484,7 +5484,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.InitializePulseParameter", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5520,7 +5520,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetMonitoringDriveAxisNumber", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5551,7 +5551,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringDriveAxisNumber", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5586,7 +5586,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetMonitoringDriveType", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5617,7 +5617,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringDriveType", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5652,7 +5652,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetMonitoringDriveCondition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5689,7 +5689,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringDriveCondition", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5724,7 +5724,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetMonitoringDriveAddress", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5779,7 +5779,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetMonitoringDriveData", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5814,7 +5814,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StoreDriveTrackingData", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5845,7 +5845,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetDriveTrackingData", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5880,7 +5880,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.StartAutoTuneMode", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5908,7 +5908,7 @@ namespace SelriVik
                 }
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetAutoTuneState", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -5964,7 +5964,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSystemMemoryCm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6017,7 +6017,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetPlcPoints", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6057,7 +6057,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.SetPlcPoints", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6110,7 +6110,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSystemMemoryCpu1", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6163,7 +6163,7 @@ namespace SelriVik
                 Thread.Sleep(Interval);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.GetSystemMemoryCpu2", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6198,7 +6198,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ChangeOsMode", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6234,7 +6234,7 @@ namespace SelriVik
 
             WaitComEvent.Set();
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ResetCpu", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6269,7 +6269,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EraseFlashMemoryCpu1", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6300,7 +6300,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.WriteFlashMemoryCpu1", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6331,7 +6331,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadFlashMemoryCpu1", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6362,7 +6362,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EraseFlashMemoryCpu2", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6393,7 +6393,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.WriteFlashMemoryCpu2", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6424,7 +6424,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadFlashMemoryCpu2", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6455,7 +6455,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.EraseFlashMemoryCm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6486,7 +6486,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.WriteFlashMemoryCm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
@@ -6517,7 +6517,7 @@ namespace SelriVik
                 Thread.Sleep(delay);
             }
 
-            if (result == -1)
+            if (result == eUniError.UNIERR_FAIL)
             {
                 Logger.WriteLog("UniCommunicator.ReadFlashMemoryCm", ".Net Exception: Failed to call API function", Logger.LogType.Warning);
             }
