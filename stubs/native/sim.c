@@ -135,8 +135,8 @@ static void axis_init(Axis *a)
 
 static void pulse_init(Drive *d)
 {
-  static const int pi[NPP] = { 0, 0, 0, 0, 0, 0, 0, 50, 10000, 0, 0 };
-  static const float pf[NPP] = { 0, 0, 0, 0, 1.5f, 0.2f, 2.0f, 50, 10000, 1.2f, 0.8f };
+  static const int pi[NPP] = { 0, 0, 0, 0, 0, 0, 0, 50, (int)ENC, 0, 0 };
+  static const float pf[NPP] = { 0, 0, 0, 0, 1.5f, 0.2f, 2.0f, 50, ENC, MOTOR_L, MOTOR_R };
   memcpy(d->pp_i, pi, sizeof pi);
   memcpy(d->pp_f, pf, sizeof pf);
 }
