@@ -585,8 +585,8 @@ namespace TelroLor
         private void gridMotionHomingAxis0_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewComboBoxCell cell;
-            bool flag = false;
-            int param = 0;
+            bool isParsingSucceed = false;
+            int temp = 0;
             object cellValue;
             int axisIndex = 0;
             int rowIndex = e.RowIndex;
@@ -599,67 +599,67 @@ namespace TelroLor
                 cellValue = this.gridMotionHomingAxis0.Rows[rowIndex].Cells[e.ColumnIndex].Value;
                 // Parsing runs for every column, but the result is only used by the numeric
                 // columns 1 to 5 and 10. The combo columns read the selected item instead.
-                flag = int.TryParse(cellValue.ToString(), out param);
+                isParsingSucceed = int.TryParse(cellValue.ToString(), out temp);
                 switch (e.ColumnIndex)
                 {
                     case (int)GridColumnIndexHoming.Velocity:
                         // A value that does not parse is reported and the stored step stays as it
                         // was. The work file is still rewritten below.
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " velocity value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.velocity = param;
+                            step.velocity = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
 
                     case (int)GridColumnIndexHoming.Accel:
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " acceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.accel = param;
+                            step.accel = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
 
                     case (int)GridColumnIndexHoming.Decel:
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " deceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.decel = param;
+                            step.decel = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
 
                     case (int)GridColumnIndexHoming.JerkAcc:
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " jerk acceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.jerkAcc = param;
+                            step.jerkAcc = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
 
                     case (int)GridColumnIndexHoming.JerkDec:
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " jerk deceleration value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.jerkDec = param;
+                            step.jerkDec = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
@@ -712,13 +712,13 @@ namespace TelroLor
                         break;
 
                     case (int)GridColumnIndexHoming.Delay:
-                        if (!flag)
+                        if (!isParsingSucceed)
                         {
                             MessageBox.Show("The step " + rowIndex.ToString() + " delay value(" + ((cellValue != null) ? cellValue.ToString() : null) + ") is invalid in 'Homing'.", "Invalid value", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            step.delay = param;
+                            step.delay = temp;
                             this._homingAxisList[axisIndex].steps[rowIndex] = step;
                         }
                         break;
