@@ -907,6 +907,27 @@ namespace TelroLor
 
             return result;
         }
+
+        /// <summary>
+        /// Parses an edited cell into the field that matches the property's type and width, and
+        /// returns false when the text is not such a number. Other property types pass unparsed.
+        /// </summary>
+        private static bool TryParsePropertyValue(UniParameter.Property prop, object cellValue, ref int value, ref long valueLong, ref double valueDouble)
+        {
+            string cellText = Convert.ToString(cellValue);
+            switch (prop.dataType)
+            {
+                case DataTypeInt:
+                    if (prop.dataBit == DataBit32)
+                    {
+                        return int.TryParse(cellText, out value);
+                    }
+                    return long.TryParse(cellText, out valueLong);
+                case DataTypeDouble:
+                    return double.TryParse(cellText, out valueDouble);
+            }
+            return true;
+        }
         #endregion
 
         #region FormParameterChangedHistory
@@ -1569,25 +1590,7 @@ namespace TelroLor
                                         {
                                             // A property with no unit skips the check above, so
                                             // text that is not a number is refused here.
-                                            string cellText = Convert.ToString(gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                                            bool isParsed = true;
-                                            switch (prop.dataType)
-                                            {
-                                                case DataTypeInt:
-                                                    if (prop.dataBit == DataBit32)
-                                                    {
-                                                        isParsed = int.TryParse(cellText, out selectedValue);
-                                                    }
-                                                    else
-                                                    {
-                                                        isParsed = long.TryParse(cellText, out selectedValueLong);
-                                                    }
-                                                    break;
-                                                case DataTypeDouble:
-                                                    isParsed = double.TryParse(cellText, out selectedValueDouble);
-                                                    break;
-                                            }
-                                            if (isParsed == false)
+                                            if (TryParsePropertyValue(prop, gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, ref selectedValue, ref selectedValueLong, ref selectedValueDouble) == false)
                                             {
                                                 MessageBox.Show("The data is invalid.\nCheck if the input data is integer or floating number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                                 gridAxisParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldEditAxisParamData;
@@ -1923,25 +1926,7 @@ namespace TelroLor
                                 }
                                 else  // Normal datagridcell
                                 {
-                                    string cellText = Convert.ToString(gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                                    bool isParsed = true;
-                                    switch (prop.dataType)
-                                    {
-                                        case DataTypeInt:
-                                            if (prop.dataBit == DataBit32)
-                                            {
-                                                isParsed = int.TryParse(cellText, out selectedValue);
-                                            }
-                                            else
-                                            {
-                                                isParsed = long.TryParse(cellText, out selectedValueLong);
-                                            }
-                                            break;
-                                        case DataTypeDouble:
-                                            isParsed = double.TryParse(cellText, out selectedValueDouble);
-                                            break;
-                                    }
-                                    if (isParsed == false)
+                                    if (TryParsePropertyValue(prop, gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value, ref selectedValue, ref selectedValueLong, ref selectedValueDouble) == false)
                                     {
                                         MessageBox.Show("The data is invalid.\nCheck if the input data is integer or floating number.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                         gridCommonParamProps.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = _oldEditCommonParamData;
