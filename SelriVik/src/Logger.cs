@@ -249,17 +249,7 @@ namespace SelriVik
 
             try
             {
-                foreach (var file in di.GetFiles())
-                {
-                    // The extension match is case-sensitive.
-                    if (file.Extension != ".log")
-                        continue;
-
-                    if (file.CreationTime < applyDay)
-                    {
-                        file.Delete();
-                    }
-                }
+                RemoveLogFilesBefore(di, applyDay);
 
                 foreach (var path in di.GetDirectories())
                 {
@@ -269,17 +259,7 @@ namespace SelriVik
                         {
                             if (path2.CreationTime < applyDay)
                             {
-                                foreach (var file in path2.GetFiles())
-                                {
-                                    // The extension match is case-sensitive.
-                                    if (file.Extension != ".log")
-                                        continue;
-
-                                    if (file.CreationTime < applyDay)
-                                    {
-                                        file.Delete();
-                                    }
-                                }
+                                RemoveLogFilesBefore(path2, applyDay);
                             }
                         }
                     }
@@ -288,6 +268,24 @@ namespace SelriVik
             catch
             {
                 ;
+            }
+        }
+
+        /// <summary>
+        /// Deletes the .log files directly in dir that were created before applyDay.
+        /// </summary>
+        private static void RemoveLogFilesBefore(DirectoryInfo dir, DateTime applyDay)
+        {
+            foreach (var file in dir.GetFiles())
+            {
+                // The extension match is case-sensitive.
+                if (file.Extension != ".log")
+                    continue;
+
+                if (file.CreationTime < applyDay)
+                {
+                    file.Delete();
+                }
             }
         }
 
