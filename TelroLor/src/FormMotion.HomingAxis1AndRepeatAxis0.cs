@@ -706,9 +706,9 @@ namespace TelroLor
                 if (total != 0)
                     repeatCnt++;
 
-                // Checked once per cycle, after all three steps. result holds only the return code
-                // of the last enabled move in this or an earlier cycle. Clearing the flag makes
-                // the while condition fail, which ends the run.
+                // Checked once per cycle, after all three steps. result holds the return code of the
+                // last enabled move in this or an earlier cycle, or of a failed motion-done query.
+                // Clearing the flag makes the while condition fail, which ends the run.
                 if (result != SelriVik.UniError.NO_ERR)
                 {
                     isOldOsAxis0RepeatRunning = false;

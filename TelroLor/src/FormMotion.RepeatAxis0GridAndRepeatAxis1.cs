@@ -656,7 +656,6 @@ namespace TelroLor
                             {
                                 Thread.Sleep(leftTime);
                             }
-
                         }
                     }
                 }
