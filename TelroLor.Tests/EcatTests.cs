@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using SelriVik;
 using Xunit;
@@ -40,15 +38,8 @@ namespace TelroLor.Tests
                     && Get<CheckBox>("cbSW1_4").ImageIndex == 1 && Get<CheckBox>("cbSto1_1").ImageIndex == 0));
 
                 // An address that is not hex is answered with a message.
-                var wrong = Task.Run(() =>
-                {
-                    Form box = null;
-                    Assert.True(UiThread.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")) != null));
-                    UiThread.Run(() => box.Close());
-                });
                 Type("tbAddress", "1G");
-                Click("bnRegisterRead");
-                wrong.Wait();
+                Assert.Contains("Wrong number", UiThread.MessageBoxOf(() => UiThread.Field<Button>(page, "bnRegisterRead").PerformClick(), "msgbox_text"));
 
                 // The alias register and the vendor ID object read again by hand, in hex then decimal.
                 Type("tbAddress", "12");

@@ -605,29 +605,9 @@ namespace TelroLor.Tests
         /// <summary>
         /// Runs the action and returns the text of the message box it shows, closing the box.
         /// </summary>
-        private static string Box(Action action) => MessageBoxOf(action, "msgbox_text");
+        private static string Box(Action action) => UiThread.MessageBoxOf(action, "msgbox_text");
 
-        private static string BoxCaption(Action action) => MessageBoxOf(action, null);
-
-        private static string MessageBoxOf(Action action, string field)
-        {
-            string text = null;
-            var answered = Task.Run(() =>
-            {
-                Assert.True(UiThread.Until(() => OpenMessageBox() != null));
-                UiThread.Run(() =>
-                {
-                    var box = OpenMessageBox();
-                    text = field == null ? box.Text : UiThread.Field<string>(box, field);
-                    box.Close();
-                });
-            });
-            UiThread.Run(action);
-            answered.Wait();
-            return text;
-        }
-
-        private static Form OpenMessageBox() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
+        private static string BoxCaption(Action action) => UiThread.MessageBoxOf(action, null);
 
         private static Task Dialog(string name, Action<Form> answer) => MainFormFixture.Answer(name, answer);
 

@@ -1,9 +1,12 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using Xunit;
 
 namespace TelroLor.Tests
 {
@@ -79,5 +82,29 @@ namespace TelroLor.Tests
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
+
+        /// <summary>
+        /// Runs the action and returns the given field of the message box it shows (its caption
+        /// when field is null), closing the box.
+        /// </summary>
+        public static string MessageBoxOf(Action action, string field)
+        {
+            string text = null;
+            var answered = Task.Run(() =>
+            {
+                Assert.True(Until(() => OpenMessageBox() != null));
+                Run(() =>
+                {
+                    var box = OpenMessageBox();
+                    text = field == null ? box.Text : Field<string>(box, field);
+                    box.Close();
+                });
+            });
+            Run(action);
+            answered.Wait();
+            return text;
+        }
+
+        private static Form OpenMessageBox() => Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
     }
 }
