@@ -33,26 +33,6 @@ namespace TelroLor
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            //기존 파일 있으면 삭제 처리
-            try
-            {
-                // The old file is removed before the new document is built. Nothing after this
-                // block is caught, so any exception before Save leaves no file at this path and
-                // reaches the caller. A failure here is shown and also logged, while a directory
-                // failure above is only shown.
-                FileInfo fileInfo = new FileInfo(dataFilePath + dataFileName);
-                if (fileInfo.Exists)
-                {
-                    fileInfo.Delete();
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Logger.WriteLog("FormMotion.CreateMotionDataToFile", ex.Message, 2u);
-                return;
-            }
-
             //XML 파일 신규 작성
             System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
             System.Xml.XmlDeclaration xmlDeclaration = xmlDoc.CreateXmlDeclaration("1.0", "utf-8", null);
@@ -394,6 +374,24 @@ namespace TelroLor
             //rootNode
 
             xmlDoc.AppendChild(xmlElement_EmotionMotion);
+            //기존 파일 있으면 삭제 처리
+            try
+            {
+                // The old file is removed only after the new document is built, so an exception
+                // while building it reaches the caller and leaves the old file in place. A failure
+                // here is shown and also logged, while a directory failure above is only shown.
+                FileInfo fileInfo = new FileInfo(dataFilePath + dataFileName);
+                if (fileInfo.Exists)
+                {
+                    fileInfo.Delete();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Logger.WriteLog("FormMotion.CreateMotionDataToFile", ex.Message, 2u);
+                return;
+            }
             // Save writes the file with the UTF-8 encoding named in the declaration. An IO error
             // here is not caught.
             xmlDoc.Save(dataFilePath + dataFileName);
