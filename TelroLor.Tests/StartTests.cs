@@ -19,6 +19,7 @@ namespace TelroLor.Tests
 
                 // A daily log older than LogDay is pruned.
                 string old = Logger.DirectoryPath + "\\20000101.log";
+                Directory.CreateDirectory(Logger.DirectoryPath);
                 File.WriteAllText(old, "");
                 File.SetLastWriteTime(old, System.DateTime.Now.AddDays(-Logger.LogDay - 1));
                 Logger.RemoveLogFileBeforeKeepDay(Logger.LogDay);
